@@ -53,7 +53,7 @@ namespace BusinessLogicLayer
                 // two instances, and the later one replaces the earlier.
                 if (baseBLL == null)
                 {
-                    baseBLL = new BaseInfoBLL();
+                    baseBLL = new BaseInfoBLL { Ada = new BaseInfoTableAdapter() };
                 }
                 return baseBLL;
             }
@@ -68,7 +68,7 @@ namespace BusinessLogicLayer
             {
                 if (custBLL == null)
                 {
-                    custBLL = new CustomerBLL();
+                    custBLL = new CustomerBLL { Ada = new CustomerTableAdapter() };
                 }
                 return custBLL;
             }
@@ -84,7 +84,7 @@ namespace BusinessLogicLayer
             {
                 if (custPriceBLL == null)
                 {
-                    custPriceBLL = new CustomerPriceBLL();
+                    custPriceBLL = new CustomerPriceBLL { Ada = new CustomerPriceTableAdapter() };
                 }
                 return custPriceBLL;
             }
@@ -99,7 +99,7 @@ namespace BusinessLogicLayer
             {
                 if (custTypeBLL == null)
                 {
-                    custTypeBLL = new CustomerTypeBLL();
+                    custTypeBLL = new CustomerTypeBLL { Ada = new CustomerTypeTableAdapter() };
                 }
                 return custTypeBLL;
             }
@@ -114,7 +114,7 @@ namespace BusinessLogicLayer
             {
                 if (delBLL == null)
                 {
-                    delBLL = new DeliveryBLL();
+                    delBLL = new DeliveryBLL { Ada = new DeliveryTableAdapter() };
                 }
                 return delBLL;
             }
@@ -129,7 +129,7 @@ namespace BusinessLogicLayer
             {
                 if (delDetailBLL == null)
                 {
-                    delDetailBLL = new DeliveryDetailBLL();
+                    delDetailBLL = new DeliveryDetailBLL { Ada = new DeliveryDetailTableAdapter() };
                 }
                 return delDetailBLL;
             }
@@ -144,7 +144,7 @@ namespace BusinessLogicLayer
             {
                 if (empBLL == null)
                 {
-                    empBLL = new EmployeeBLL();
+                    empBLL = new EmployeeBLL { Ada = new EmployeeTableAdapter() };
                 }
                 return empBLL;
             }
@@ -161,7 +161,7 @@ namespace BusinessLogicLayer
             {
                 if (prodBLL == null)
                 {
-                    prodBLL = new ProductInfoBLL();
+                    prodBLL = new ProductInfoBLL { Ada = new ProductTableAdapter() };
                 }
                 return prodBLL;
             }
@@ -176,7 +176,7 @@ namespace BusinessLogicLayer
             {
                 if (prodTypeBLL == null)
                 {
-                    prodTypeBLL = new ProductTypeBLL();
+                    prodTypeBLL = new ProductTypeBLL { Ada = new ProductTypeTableAdapter() };
                 }
                 return prodTypeBLL;
             }
@@ -192,7 +192,7 @@ namespace BusinessLogicLayer
             {
                 if (supBLL == null)
                 {
-                    supBLL = new SupplierBLL();
+                    supBLL = new SupplierBLL { Ada = new CustomerTableAdapter() };
                 }
                 return supBLL;
             }
@@ -207,7 +207,7 @@ namespace BusinessLogicLayer
             {
                 if (wareBLL == null)
                 {
-                    wareBLL = new WareHouseBLL();
+                    wareBLL = new WareHouseBLL { Ada = new WarehouseTableAdapter() };
                 }
                 return wareBLL;
             }
@@ -222,7 +222,7 @@ namespace BusinessLogicLayer
             {
                 if (simpleProdBLL == null)
                 {
-                    simpleProdBLL = new SimpleProductBLL();
+                    simpleProdBLL = new SimpleProductBLL { Ada = new SimpleProductTableAdapter() };
                 }
                 return simpleProdBLL;
             }
@@ -237,7 +237,7 @@ namespace BusinessLogicLayer
             {
                 if (mergeDels == null)
                 {
-                    mergeDels = new MergeDelDetailBLL();
+                    mergeDels = new MergeDelDetailBLL { Ada = new MergeDelDetailTableAdapter() };
                 }
                 return mergeDels;
             }

@@ -9,7 +9,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// 客户的数据等逻辑处理
     /// </summary>
-    public class CustomerBLL : BLLBase
+    public partial class CustomerBLL : BLLBase
     {
         private CustomerTableAdapter ada;
 

@@ -7,7 +7,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// 客户价格BLL
     /// </summary>
-    public class CustomerPriceBLL:BLLBase
+    public partial class CustomerPriceBLL:BLLBase
     {
         private CustomerPriceTableAdapter ada;
 

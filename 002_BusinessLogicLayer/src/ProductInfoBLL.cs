@@ -8,7 +8,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// 商品BLL
     /// </summary>
-    public class ProductInfoBLL : BLLBase
+    public partial class ProductInfoBLL : BLLBase
     {
         private ProductTableAdapter ada;
 

@@ -23,7 +23,7 @@ namespace BusinessLogicLayer
                 // once can each build their own instance.
                 if (reportDataBll == null)
                 {
-                    reportDataBll = new ReportDataBLL();
+                    reportDataBll = new ReportDataBLL { DelAda = new MergeDeliveryAdapter(), DetailAda = new MergeDetailAdapter(), MyInfoAda = new MyInfoTableAdapter(), BillConfigAda = new DeliveryConfigTableAdapter() };
                 }
                 return reportDataBll;
             }

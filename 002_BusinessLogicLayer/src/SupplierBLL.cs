@@ -7,7 +7,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// 供应商BLL
     /// </summary>
-    public class SupplierBLL:BLLBase
+    public partial class SupplierBLL:BLLBase
     {
         private CustomerTableAdapter ada;
 

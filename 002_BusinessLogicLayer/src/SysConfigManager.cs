@@ -4,7 +4,7 @@ namespace BusinessLogicLayer
     /// Holds one static slot per system-config BLL. No accessors are declared here, so every field
     /// stays null unless assigned elsewhere.
     /// </summary>
-    public class SysConfigManager:ConnectionBase
+    public partial class SysConfigManager:ConnectionBase
     {
         /// <summary>
         /// 系统配置的内容配置的BLL
