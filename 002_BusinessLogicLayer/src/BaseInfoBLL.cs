@@ -8,7 +8,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// 基本信息BLL
     /// </summary>
-    public class BaseInfoBLL : BLLBase
+    public partial class BaseInfoBLL : BLLBase
     {
         private BaseInfoTableAdapter ada;
 

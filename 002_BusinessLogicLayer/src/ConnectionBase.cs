@@ -7,7 +7,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// Gathers the rows that failed validation, one item per failure.
     /// </summary>
-    public class ValidateOperResult
+    public partial class ValidateOperResult
     {
         /// <summary>
         /// 记录不存在
@@ -72,7 +72,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// 数据库连接的基类
     /// </summary>
-    public class ConnectionBase
+    public partial class ConnectionBase
     {
         /// <summary>
         /// 原始数据库连接对象

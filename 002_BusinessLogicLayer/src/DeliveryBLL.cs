@@ -10,7 +10,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// 送货单BLL
     /// </summary>
-    public class DeliveryBLL : BLLBase
+    public partial class DeliveryBLL : BLLBase
     {
         private DeliveryTableAdapter ada;
         private CustomerBLL custBLL;

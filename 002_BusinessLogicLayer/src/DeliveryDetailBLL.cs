@@ -8,7 +8,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// 送货单详细的BLL
     /// </summary>
-    public class DeliveryDetailBLL : BLLBase
+    public partial class DeliveryDetailBLL : BLLBase
     {
         private DeliveryDetailTableAdapter ada;
 

@@ -7,7 +7,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// 员工BLL
     /// </summary>
-    public class EmployeeBLL : BLLBase
+    public partial class EmployeeBLL : BLLBase
     {
         private EmployeeTableAdapter ada;
 

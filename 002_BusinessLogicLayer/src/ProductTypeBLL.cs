@@ -10,7 +10,7 @@ namespace BusinessLogicLayer
     /// <summary>
     /// 商品分类的BLL
     /// </summary>
-    public class ProductTypeBLL:BLLBase
+    public partial class ProductTypeBLL:BLLBase
     {
         private ProductTypeTableAdapter ada;
 

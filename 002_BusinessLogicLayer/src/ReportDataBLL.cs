@@ -10,7 +10,7 @@ namespace BusinessLogicLayer
     /// and print configuration). Nothing here creates an adapter, so each one stays null until a
     /// caller sets it.
     /// </summary>
-    public class ReportDataBLL
+    public partial class ReportDataBLL
     {
         /// <summary>
         /// The adapter types here come from the DelReport dataset and are distinct from same-named

@@ -24,7 +24,7 @@ namespace Business.DataCollectTableAdapters
     /// <summary>
     /// 客户和供应商（同一张表，OrganizationKind：0 客户，1 供应商）；主查询只取客户
     /// </summary>
-    public class CustomerTableAdapter : TableAdapterBase<CustomerDataTable>
+    public partial class CustomerTableAdapter : TableAdapterBase<CustomerDataTable>
     {
         public CustomerTableAdapter() : base(false)
         {
@@ -55,7 +55,7 @@ namespace Business.DataCollectTableAdapters
         }
     }
 
-    public class CustomerPriceTableAdapter : TableAdapterBase<CustomerPriceDataTable>
+    public partial class CustomerPriceTableAdapter : TableAdapterBase<CustomerPriceDataTable>
     {
         public CustomerPriceTableAdapter() : base(false) { }
 
@@ -104,12 +104,12 @@ namespace Business.DataCollectTableAdapters
         }
     }
 
-    public class DeliveryDetailTableAdapter : TableAdapterBase<DeliveryDetailDataTable>
+    public partial class DeliveryDetailTableAdapter : TableAdapterBase<DeliveryDetailDataTable>
     {
         public DeliveryDetailTableAdapter() : base(false) { }
     }
 
-    public class EmployeeTableAdapter : TableAdapterBase<EmployeeDataTable>
+    public partial class EmployeeTableAdapter : TableAdapterBase<EmployeeDataTable>
     {
         public EmployeeTableAdapter() : base(false) { }
     }

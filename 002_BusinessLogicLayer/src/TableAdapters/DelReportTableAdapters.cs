@@ -6,7 +6,7 @@ namespace Business.DelReportTableAdapters
     /// <summary>
     /// 只读：送货单联接客户、员工和基本信息（业务数据库）
     /// </summary>
-    public class MergeDeliveryAdapter : TableAdapterBase<MergeDeliveryDataTable>
+    public partial class MergeDeliveryAdapter : TableAdapterBase<MergeDeliveryDataTable>
     {
         public MergeDeliveryAdapter() : base(false, MergeSql.Delivery(new MergeDeliveryDataTable())) { }
     }
@@ -14,7 +14,7 @@ namespace Business.DelReportTableAdapters
     /// <summary>
     /// 只读：送货单明细联接送货单、客户、商品和基本信息（业务数据库）
     /// </summary>
-    public class MergeDetailAdapter : TableAdapterBase<MergeDetailDataTable>
+    public partial class MergeDetailAdapter : TableAdapterBase<MergeDetailDataTable>
     {
         public MergeDetailAdapter() : base(false, MergeSql.Detail(new MergeDetailDataTable())) { }
     }
