@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using MILELIA.Common;
 using ErrMsg = MILELIA.Common.SoftEnvironment.ErrMsg;
 using BusinessLogicLayer;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;

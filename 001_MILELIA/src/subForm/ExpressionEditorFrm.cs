@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using MILELIA.Common;
 using DataEntity;
 

@@ -55,6 +55,10 @@ namespace MILELIA.subForm {
             this.label14 = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbCustArea = new System.Windows.Forms.ComboBox();
+            this.cmbCustType = new System.Windows.Forms.ComboBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -116,9 +120,13 @@ namespace MILELIA.subForm {
             this.panel1.Controls.Add(this.label8);
             this.panel1.Controls.Add(this.label3);
             this.panel1.Controls.Add(this.label5);
+            this.panel1.Controls.Add(this.cmbCustArea);
+            this.panel1.Controls.Add(this.cmbCustType);
+            this.panel1.Controls.Add(this.label16);
+            this.panel1.Controls.Add(this.label17);
             this.panel1.Location = new System.Drawing.Point(16, 218);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(587, 95);
+            this.panel1.Size = new System.Drawing.Size(587, 125);
             this.panel1.TabIndex = 6;
             // 
             // cmbCustEmail
@@ -287,7 +295,7 @@ namespace MILELIA.subForm {
             // 
             // btnOk
             // 
-            this.btnOk.Location = new System.Drawing.Point(450, 355);
+            this.btnOk.Location = new System.Drawing.Point(450, 385);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size(73, 27);
             this.btnOk.TabIndex = 1;
@@ -297,7 +305,7 @@ namespace MILELIA.subForm {
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(527, 355);
+            this.btnCancel.Location = new System.Drawing.Point(527, 385);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(73, 27);
             this.btnCancel.TabIndex = 1;
@@ -317,7 +325,7 @@ namespace MILELIA.subForm {
             // 
             // txtStartNum
             // 
-            this.txtStartNum.Location = new System.Drawing.Point(128, 323);
+            this.txtStartNum.Location = new System.Drawing.Point(128, 353);
             this.txtStartNum.Name = "txtStartNum";
             this.txtStartNum.Size = new System.Drawing.Size(64, 22);
             this.txtStartNum.TabIndex = 7;
@@ -328,7 +336,7 @@ namespace MILELIA.subForm {
             this.label14.AutoSize = true;
             this.label14.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Underline);
             this.label14.ForeColor = System.Drawing.Color.Green;
-            this.label14.Location = new System.Drawing.Point(15, 326);
+            this.label14.Location = new System.Drawing.Point(15, 356);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(107, 17);
             this.label14.TabIndex = 2;
@@ -337,7 +345,7 @@ namespace MILELIA.subForm {
             // label15
             // 
             this.label15.AutoSize = true;
-            this.label15.Location = new System.Drawing.Point(198, 326);
+            this.label15.Location = new System.Drawing.Point(198, 356);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(115, 14);
             this.label15.TabIndex = 2;
@@ -353,11 +361,28 @@ namespace MILELIA.subForm {
             this.labelControl1.TabIndex = 8;
             this.labelControl1.Text = "第二步:请在下面设置导入的EXCEL文件的列和软件中对应关系";
             // 
+            // cmbCustArea、cmbCustType：地区、客户分类列（找不到的名称导入时新增）
+            // 
+            this.cmbCustArea.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbCustArea.Location = new System.Drawing.Point(73, 93);
+            this.cmbCustArea.Name = "cmbCustArea";
+            this.cmbCustArea.Size = new System.Drawing.Size(119, 22);
+            this.cmbCustType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbCustType.Location = new System.Drawing.Point(271, 93);
+            this.cmbCustType.Name = "cmbCustType";
+            this.cmbCustType.Size = new System.Drawing.Size(119, 22);
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(5, 97);
+            this.label16.Text = "所属地区";
+            this.label17.AutoSize = true;
+            this.label17.Location = new System.Drawing.Point(210, 97);
+            this.label17.Text = "客户分类";
+            // 
             // ImportCustomerFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(618, 399);
+            this.ClientSize = new System.Drawing.Size(618, 429);
             this.Controls.Add(this.labelControl1);
             this.Controls.Add(this.txtStartNum);
             this.Controls.Add(this.panel1);
@@ -419,5 +444,9 @@ namespace MILELIA.subForm {
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label15;
         private DevExpress.XtraEditors.LabelControl labelControl1;
+        private System.Windows.Forms.ComboBox cmbCustArea;
+        private System.Windows.Forms.ComboBox cmbCustType;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using BusinessLogicLayer;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using DevExpress.XtraEditors;
 using NPOI.SS.UserModel;
 using MILELIA.Common;
@@ -353,8 +353,8 @@ namespace MILELIA.subForm
                 // overwrite any mapped value with the same name. Type and area start as
                 // Guid.Empty.
                 rowView["CustID"] = Guid.NewGuid();
-                rowView["CustTypeID"] = Guid.Empty;
-                rowView["CustAreaID"] = Guid.Empty;
+                rowView["CustTypeID"] = colMapping.ContainsKey("CustTypeID") ? SetCustTypeValue(source.Rows[i][colMapping["CustTypeID"]]) : Guid.Empty;
+                rowView["CustAreaID"] = colMapping.ContainsKey("CustAreaID") ? SetBaseInfoValue(source.Rows[i][colMapping["CustAreaID"]], "地区") : Guid.Empty;
                 rowView["CustNO"] = SoftEnvironment.CurrentCustNo;
                 rowView["OrganizationKind"] = organizeType;
                 if (!(rowView.Row as CustomerRow).IsCustNameNull())
@@ -508,6 +508,14 @@ namespace MILELIA.subForm
             if (this.cmbCustEmail.SelectedIndex != -1)
             {
                 dicMapping["CustEmail"] = this.cmbCustEmail.Text;
+            }
+            if (this.cmbCustArea.SelectedIndex != -1)
+            {
+                dicMapping["CustAreaID"] = this.cmbCustArea.Text;
+            }
+            if (this.cmbCustType.SelectedIndex != -1)
+            {
+                dicMapping["CustTypeID"] = this.cmbCustType.Text;
             }
             return dicMapping;
         }

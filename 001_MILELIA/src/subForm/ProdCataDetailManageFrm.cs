@@ -8,7 +8,7 @@ using MILELIA.Common;
 using DataEntity.LowerTable;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using BusinessLogicLayer;
 namespace MILELIA.subForm
 {
