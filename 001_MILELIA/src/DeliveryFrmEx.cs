@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 using DataEntity;
 using CommonHelper;
 using BusinessLogicLayer;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data.Filtering;

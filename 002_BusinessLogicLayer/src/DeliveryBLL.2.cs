@@ -72,6 +72,14 @@ namespace BusinessLogicLayer
         }
 
         /// <summary>
+        /// 已作废的单据不能修改
+        /// </summary>
+        public override bool CanModify(DataRow dataRow, ValidateOperResult errMsg)
+        {
+            return !IsCanceled((DeliveryRow)dataRow) || Refuse((DeliveryRow)dataRow, "已作废，不能修改！", "BillStatus", errMsg);
+        }
+
+        /// <summary>
         /// 签回（记下签回日期）或反签回（清除签回日期和签回人）。已作废的单据不能签回；已是该状态的单据不变。
         /// </summary>
         /// <param name="save">是否立即保存到数据库</param>

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using MILELIA.Common;
 using BusinessLogicLayer;
 using DataEntity;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 
 namespace MILELIA.subForm
 {
@@ -806,29 +806,29 @@ namespace MILELIA.subForm
                     object item = custListBindingSource.AddNew();
                     if (txtCustPhone.Text != null && txtCustPhone.Text != "")
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).CustPhone = txtCustPhone.Text);
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).CustPhone = txtCustPhone.Text;
                     }
                     else
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).SetCustPhoneNull());
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).SetCustPhoneNull();
                     }
                     if (txtCustLinkMan.Text != null && txtCustLinkMan.Text != "")
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).CustLinkMan = txtCustLinkMan.Text);
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).CustLinkMan = txtCustLinkMan.Text;
                     }
                     else
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).SetCustLinkManNull());
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).SetCustLinkManNull();
 
                     }
                     if (txtCustAddress.Text == null || txtCustAddress.Text == "")
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).SetCustAddressNull());
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).SetCustAddressNull();
 
                     }
                     else
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).CustAddress = txtCustAddress.Text);
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).CustAddress = txtCustAddress.Text;
                     }
                     (((item as System.Data.DataRowView).Row) as CustomerRow).CustTypeID = Guid.Empty;
                     Guid id = (((item as System.Data.DataRowView).Row) as CustomerRow).CustID;
@@ -863,29 +863,29 @@ namespace MILELIA.subForm
                     object item = custListBindingSource.AddNew();
                     if (txtCustPhone.Text != null && txtCustPhone.Text != "")
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).CustPhone = txtCustPhone.Text);
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).CustPhone = txtCustPhone.Text;
                     }
                     else
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).SetCustPhoneNull());
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).SetCustPhoneNull();
                     }
                     if (txtCustLinkMan.Text != null && txtCustLinkMan.Text != "")
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).CustLinkMan = txtCustLinkMan.Text);
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).CustLinkMan = txtCustLinkMan.Text;
                     }
                     else
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).SetCustLinkManNull());
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).SetCustLinkManNull();
 
                     }
                     if (txtCustAddress.Text == null || txtCustAddress.Text == "")
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).SetCustAddressNull());
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).SetCustAddressNull();
 
                     }
                     else
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).CustAddress = txtCustAddress.Text);
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).CustAddress = txtCustAddress.Text;
                     }
                     (((item as System.Data.DataRowView).Row) as CustomerRow).CustTypeID = Guid.Empty;
                     Guid id = (((item as System.Data.DataRowView).Row) as CustomerRow).CustID;
@@ -919,29 +919,29 @@ namespace MILELIA.subForm
                     object item = custListBindingSource.AddNew();
                     if (txtCustPhone.Text != null && txtCustPhone.Text != "")
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).CustPhone = txtCustPhone.Text);
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).CustPhone = txtCustPhone.Text;
                     }
                     else
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).SetCustPhoneNull());
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).SetCustPhoneNull();
                     }
                     if (txtCustLinkMan.Text != null && txtCustLinkMan.Text != "")
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).CustLinkMan = txtCustLinkMan.Text);
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).CustLinkMan = txtCustLinkMan.Text;
                     }
                     else
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).SetCustLinkManNull());
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).SetCustLinkManNull();
 
                     }
                     if (txtCustAddress.Text == null || txtCustAddress.Text == "")
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).SetCustAddressNull());
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).SetCustAddressNull();
 
                     }
                     else
                     {
-                        ((((item as System.Data.DataRowView).Row) as CustomerRow).CustAddress = txtCustAddress.Text);
+                        (((item as System.Data.DataRowView).Row) as CustomerRow).CustAddress = txtCustAddress.Text;
                     }
                     (((item as System.Data.DataRowView).Row) as CustomerRow).CustTypeID = Guid.Empty;
                     Guid id = (((item as System.Data.DataRowView).Row) as CustomerRow).CustID;

@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using BusinessLogicLayer;
 using DataEntity;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using DevExpress.XtraEditors;
 using MILELIA.DataScopeConfig;
 using NPOI.SS.UserModel;
@@ -106,6 +106,7 @@ namespace MILELIA.subForm
                 delBindingSource.Filter = "EntireAmount >= 0.00";
             else
                 delBindingSource.Filter = "EntireAmount < 0.00";
+            delBindingSource.Position = delBindingSource.Count - 1; // 新单在列表末尾：换了过滤后回到新单
             //往表格中插入六行新数据
             for (int i = 0; i < 6; ++i)
                 delDetailBindingSource.AddNew();

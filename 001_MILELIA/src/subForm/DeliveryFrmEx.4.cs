@@ -1,11 +1,12 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BusinessLogicLayer;
 using CommonHelper;
 using DataEntity;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using DataEntity.QueryCondition;
 using DataEntity.Reports;
 using DevExpress.Utils;

@@ -11,7 +11,7 @@ using DevExpress.XtraTreeList.Nodes;
 
 using BusinessLogicLayer;
 using CommonHelper;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using MILELIA.Common;
 
 

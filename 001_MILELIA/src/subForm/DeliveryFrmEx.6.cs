@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using MILELIA.Common;

@@ -8,11 +8,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DataEntity;
 using DevExpress.XtraEditors.Controls;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using BusinessLogicLayer;
-using DataEntity.SysConfig;
+using static DataEntity.SysConfig;
 using MILELIA.Common;
 using MILELIA.Properties;
 

@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BusinessLogicLayer;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using MILELIA.Common;
+using MILELIA.subForm;
+using Xunit;
+using static DataEntity.DataCollect;
+using static DataEntity.SysConfig;
+
+namespace MILELIA.Tests
+{
+    /// <summary>
+    /// 送货单和退货单（DeliveryFrmEx）经窗体自己的保存流程，以及保存、修改前的检查
+    /// </summary>
+    public class DeliveryFrmExTests
+    {
+        static DeliveryFrmExTests()
+        {
+            _ = TestDb.Folder;
+            SoftEnvironment.CurrentUser = (UsersRow)SysConfigManager.UsersBLL.GetUsers().Rows[0];
+        }
+
+        public DeliveryFrmExTests()
+        {
+            SoftEnvironment.DelConfigs = null;   // 用数据库中的开单设置（别的测试可能换过）
+        }
+
+        private static T Field<T>(object form, string name)
+            => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        /// <summary>
+        /// 像点击那样调用处理方法；其间弹出的消息框按“确定”关闭，返回它们的文字
+        /// </summary>
+        private static List<string> Click(object form, string handler)
+        {
+            List<string> texts = new List<string>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                    box.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); }
+            finally { timer.Dispose(); }
+            return texts;
+        }
+
+        /// <summary>新客户和一个售价 12.50、进价 8 的新产品</summary>
+        private static (Guid cust, Guid prod) AddCustomerAndProduct()
+        {
+            CustomerDataTable custs = BllManager.CustBLL.GetCustomers();
+            CustomerRow cust = custs.NewCustomerRow();
+            cust.CustID = Guid.NewGuid();
+            cust.CustName = "客户" + cust.CustID.ToString("N");
+            custs.Rows.Add(cust);
+            BllManager.CustBLL.Update(custs);
+            ProductDataTable prods = BllManager.ProdBLL.GetProductInfos();
+            ProductRow prod = prods.NewProductRow();
+            prod.ProdID = Guid.NewGuid();
+            prod.ProdName = "产品" + prod.ProdID.ToString("N");
+            prod.RetailPrice = 12.5m;
+            prod.CostPrice = 8m;
+            prods.Rows.Add(prod);
+            BllManager.ProdBLL.Update(prods);
+            return (cust.CustID, prod.ProdID);
+        }
+
+        /// <summary>如开单那样打开一张新单：加载数据并显示</summary>
+        private static DeliveryFrmEx Open(DeliveryFrmEx frm)
+        {
+            frm.LoadData();
+            frm.Show();
+            Application.DoEvents();
+            return frm;
+        }
+
+        /// <summary>在第 row 行填产品（可为 null）和数量</summary>
+        private static void SetLine(DeliveryFrmEx frm, int row, Guid? prod, decimal quantity)
+        {
+            GridView view = Field<GridView>(frm, "gridView1");
+            view.CloseEditor();
+            if (prod != null)
+                view.SetRowCellValue(row, Field<GridColumn>(frm, "colProdID"), prod.Value);
+            view.SetRowCellValue(row, Field<GridColumn>(frm, "colQuantity"), quantity);
+        }
+
+        private static DeliveryRow Current(DeliveryFrmEx frm)
+            => (DeliveryRow)((DataRowView)Field<BindingSource>(frm, "delBindingSource").Current).Row;
+
+        private static DeliveryRow Saved(Guid billID)
+            => BllManager.DelBLL.GetDeliveries().Rows.Cast<DeliveryRow>().FirstOrDefault(r => r.BillID == billID);
+
+        private static DeliveryRow SaveNote(DeliveryType type, decimal quantity)
+        {
+            var (cust, prod) = AddCustomerAndProduct();
+            using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(type)))
+            {
+                Field<GridLookUpEdit>(frm, "custLookUpEditor").EditValue = cust;
+                SetLine(frm, 0, prod, quantity);
+                Assert.Empty(Click(frm, "tsbSave_Click"));
+                Assert.Equal(EditStatus.None, Field<MaterialsManageBase>(frm, "manager").CurrentStatus);
+                DeliveryRow saved = Saved(Current(frm).BillID);
+                Assert.Equal(cust, saved.CustID);
+                DeliveryDetailRow line = BllManager.DelDetailBLL.GetDeliveryDetailsByDeliveryID(saved.BillID).Rows.Cast<DeliveryDetailRow>().Single();
+                Assert.Equal(prod, line.ProdID);
+                return saved;
+            }
+        }
+
+        [Fact]
+        public void DeliveryNoteIsSavedWithItsLinesAndTotals()
+        {
+            DeliveryRow saved = SaveNote(DeliveryType.Delivery, 3);
+            Assert.Equal(37.5m, saved.EntireAmount);
+            Assert.Equal(24m, saved.CostAmount);
+            Assert.Equal(0, saved.DelType);
+        }
+
+        [Fact]
+        public void ReturnNoteIsSavedWithNegativeAmounts()
+        {
+            DeliveryRow saved = SaveNote(DeliveryType.Return, 2);
+            Assert.Equal(-25m, saved.EntireAmount);
+            Assert.Equal(-16m, saved.CostAmount);
+            Assert.StartsWith("T", saved.BillNO);
+            Assert.Equal(-2, BllManager.DelDetailBLL.GetDeliveryDetailsByDeliveryID(saved.BillID).Rows.Cast<DeliveryDetailRow>().Single().Quantity);
+        }
+
+        [Fact]
+        public void SaveRefusesANoteWithoutCustomer()
+        {
+            var (_, prod) = AddCustomerAndProduct();
+            using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(DeliveryType.Delivery)))
+            {
+                SetLine(frm, 0, prod, 1);
+                Assert.Equal(new[] { "还没有选择客户" }, Click(frm, "tsbSave_Click"));
+                Assert.Null(Saved(Current(frm).BillID));
+                Assert.Equal(EditStatus.AddNew, Field<MaterialsManageBase>(frm, "manager").CurrentStatus);
+            }
+        }
+
+        [Fact]
+        public void SaveRefusesALineWithoutProduct()
+        {
+            var (cust, _) = AddCustomerAndProduct();
+            using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(DeliveryType.Delivery)))
+            {
+                Field<GridLookUpEdit>(frm, "custLookUpEditor").EditValue = cust;
+                SetLine(frm, 0, null, 5);
+                Assert.Equal(new[] { "产品名称不能为空" }, Click(frm, "tsbSave_Click"));
+                Assert.Null(Saved(Current(frm).BillID));
+            }
+        }
+
+        [Fact]
+        public void ACancelledNoteIsNotEdited()
+        {
+            DeliveryRow note = SaveNote(DeliveryType.Delivery, 1);
+            using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(note.BillID, 1, DeliveryType.Delivery)))
+            {
+                Assert.Equal(note.BillID, Current(frm).BillID);
+                Assert.Empty(Click(frm, "tsbCanceled_Click"));
+                Assert.Equal(BllStatus.Canceled, Saved(note.BillID).BillStatus);
+                Assert.Single(Click(frm, "tsbModify_Click"));
+                Assert.NotEqual(EditStatus.Editing, Field<MaterialsManageBase>(frm, "manager").CurrentStatus);
+            }
+        }
+    }
+}
