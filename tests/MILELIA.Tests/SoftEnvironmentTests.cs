@@ -6,8 +6,13 @@ using static DataEntity.SysConfig;
 
 namespace MILELIA.Tests
 {
-    public class SoftEnvironmentTests
+    public class SoftEnvironmentTests : IDisposable
     {
+        /// <summary>
+        /// 换过的开单设置在每个测试后还给数据库中的
+        /// </summary>
+        public void Dispose() { SoftEnvironment.DelConfigs = null; }
+
         private static readonly Guid user = Guid.NewGuid();
 
         private static UserRightDataTable Rights()

@@ -235,7 +235,6 @@ namespace MILELIA.subForm
             // delDetailBingingSource
             // 
             this.delDetailBingingSource.DataSource = typeof(DataEntity.DataCollect.MergeDelDetailDataTable);
-            this.delDetailBingingSource.Sort = "CustName ASC,DeliveryDate Desc,BillNO DESC";
             // 
             // mainView
             // 

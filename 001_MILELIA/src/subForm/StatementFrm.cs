@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MILELIA.Common;
-using DataEntity.DataCollect;
+using static DataEntity.DataCollect;
 using DataEntity;
 using BusinessLogicLayer;
 using MILELIA.Common.WaitWindow;
@@ -765,6 +765,8 @@ namespace MILELIA.subForm
             // bound.
             SetCaption();
             delDetailBingingSource.DataSource = BllManager.MergeDels.GetMergeDels();
+            // Mono 的 BindingSource 只对能排序的列表设置排序，故在装入数据后设置（原在设计器中）
+            this.delDetailBingingSource.Sort = "CustName ASC,DeliveryDate Desc,BillNO DESC";
             prodBindingSource.DataSource = BllManager.SimpleProdBLL.GetSimpleProducts();
             custBindingSource.DataSource = BllManager.CustBLL.GetCustomers();
             salesBindingSource.DataSource = BllManager.EmpBLL.GetEmployees();
