@@ -188,6 +188,9 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler EditValueChanged;
         internal void RaiseEditValueChanging(object editor, ChangingEventArgs e) => EditValueChanging?.Invoke(editor, e);
         internal void RaiseEditValueChanged(object editor) => EditValueChanged?.Invoke(editor, EventArgs.Empty);
+        /// <summary>用本仓库项的编辑器被双击。</summary>
+        public event EventHandler DoubleClick;
+        internal void RaiseDoubleClick(object editor, EventArgs e) => DoubleClick?.Invoke(editor, e);
 
         /// <summary>值的显示文本（表格单元格与编辑器共用）。</summary>
         public virtual string GetDisplayText(object editValue) => editValue == null || editValue is DBNull ? "" : Convert.ToString(editValue);
@@ -290,6 +293,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
         protected virtual void OnEditValueChanging(ChangingEventArgs e) { EditValueChanging?.Invoke(this, e); properties.RaiseEditValueChanging(this, e); }
         protected virtual void OnEditValueChanged(EventArgs e) { EditValueChanged?.Invoke(this, e); properties.RaiseEditValueChanged(this); }
+        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); properties.RaiseDoubleClick(this, e); }
 
         /// <summary>把 EditValue 显示出来。</summary>
         protected virtual void UpdateDisplayText() { }

@@ -27,6 +27,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : BaseView
     {
         string extraFilter;   // DeliveryFrmEx 通过反射写入，再调用 ApplyColumnsFilterEx
+        string applied;       // 本视图上次写到列表上的过滤条件；数据源自己的 Filter 不归视图管
         GridControl grid;
         CurrencyManager cm;
         PropertyDescriptorCollection props;
@@ -91,6 +92,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (cm != null) { cm.PositionChanged -= OnPosition; cm.ListChanged -= OnListChanged; }
                 cm = m;
+                applied = null;
                 if (cm != null) { cm.PositionChanged += OnPosition; cm.ListChanged += OnListChanged; }
             }
             props = null;
@@ -169,13 +171,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             d.Visible = c.Visible;
         }
 
-        /// <summary>按 VisibleIndex 排列显示顺序。</summary>
+        static readonly bool mono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>按 VisibleIndex 排列显示顺序：依次把各列移到最后。Mono 的 DisplayIndex 只改本列再排序（同值的先后不定），
+        /// 所以给比所有列都大的 Count；.NET 只接受到 Count-1（其余列前移）。</summary>
         void Arrange()
         {
             syncing = true;
-            int i = 0;
+            int last = grid.Grid.Columns.Count - (mono ? 0 : 1);
             foreach (var c in VisibleColumns.Concat(Columns.Where(x => !x.Visible)))
-                if (c.GridCol?.DataGridView != null) c.GridCol.DisplayIndex = i++;
+                if (c.GridCol?.DataGridView != null) c.GridCol.DisplayIndex = last;
             syncing = false;
         }
 
@@ -294,7 +299,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
 
-        /// <summary>写单元格（按列的数据类型转换），然后引发 CellValueChanged。</summary>
+        /// <summary>写单元格（按列的数据类型转换）与该格打开着的编辑器，然后引发 CellValueChanged。</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             object row = GetRow(rowHandle);
@@ -307,6 +312,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (rowHandle != FocusedRowHandle) (row as IEditableObject)?.EndEdit();
             }
             else CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, rowHandle, row, value, false));
+            if (activeEditor != null && !closing && column == editColumn && row == editRow) activeEditor.EditValue = value;   // 打开着的编辑器随之更新，关闭时才不写回旧值
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             UpdateSummary();
             if (IsMain && rowHandle < grid.Grid.Rows.Count) grid.Grid.InvalidateRow(rowHandle);
@@ -576,7 +582,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         #endregion
 
         #region 过滤与汇总
-        /// <summary>按 extraFilter 与 ActiveFilter.NonColumnFilter 过滤列表（DataView.RowFilter 语法）。</summary>
+        /// <summary>按 extraFilter 与 ActiveFilter.NonColumnFilter 过滤列表（DataView.RowFilter 语法）；视图没有过滤条件时不动列表的过滤。</summary>
         void ApplyColumnsFilterEx() => ApplyFilter();
         internal void SetExtraFilter(string filter) { extraFilter = filter; ApplyFilter(); }
 
@@ -585,7 +591,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!(List is IBindingListView lv) || !lv.SupportsFiltering) return;
             var parts = new[] { ActiveFilter.NonColumnFilter, extraFilter }.Where(f => !string.IsNullOrEmpty(f)).Select(f => "(" + f + ")").ToList();
             string filter = parts.Count == 0 ? null : string.Join(" AND ", parts);
-            if (lv.Filter == filter) return;
+            if (filter == applied) return;
+            applied = filter;
             CloseEditor();
             if (filter == null) lv.RemoveFilter(); else lv.Filter = filter;
         }

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DataEntity.DataCollect;
-using DataEntity.SysConfig;
+using static DataEntity.DataCollect;
+using static DataEntity.SysConfig;
 using BusinessLogicLayer.SqlServerDALOptimize;
 using BusinessLogicLayer;
 using MILELIA.Common;
@@ -85,7 +85,7 @@ namespace MILELIA.subForm
             colEntireAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             colEntireAmount.DisplayFormat.FormatString = SoftEnvironment.SysConfig.MoneyFormat;
 
-            colCustString1.Visible = SoftEnvironment.DelConfig.DisplayDeliveryCustBool1;
+            colCustString1.Visible = SoftEnvironment.DelConfig.DisplayDeliveryCustString1;
             colCustString2.Visible = SoftEnvironment.DelConfig.DisplayDeliveryCustString2;
             colCustNumber1.Visible = SoftEnvironment.DelConfig.DisplayDeliveryCustNumber1;
             colCustNumber2.Visible = SoftEnvironment.DelConfig.DisplayDeliveryCustNumber2;
@@ -1514,6 +1514,7 @@ namespace MILELIA.subForm
             SetCaption();
             customerDataTableBindingSource.DataSource = BllManager.CustBLL.GetCustomers();
             delBindingSource.DataSource = BllManager.DelBLL.GetDeliveries();
+            delBindingSource.Sort = "DeliveryDate DESC";
             prodBindingSource.DataSource = BllManager.ProdBLL.GetProductInfos();
             CustomerDataTable cTable = customerDataTableBindingSource.DataSource as CustomerDataTable;
             CustomerRow row = cTable.NewCustomerRow();
@@ -2844,7 +2845,6 @@ namespace MILELIA.subForm
             // delBindingSource
             // 
             this.delBindingSource.DataSource = typeof(DataEntity.DataCollect.DeliveryDataTable);
-            this.delBindingSource.Sort = "DeliveryDate DESC";
             // 
             // gridView1
             // 

@@ -262,6 +262,7 @@ namespace MILELIA.subForm
                 item.Columns.Add(new LookUpColumnInfo("BaseContent", "名称"));
 
             prodNameItemGridLookUpEdit.ButtonClick += prodNameItemGridLookUpEdit_ButtonClick;
+            prodNameItemGridLookUpEdit.DoubleClick += prodNameItemGridLookUpEdit_DoubleClick;
             prodNameItemGridLookUpEdit.EditValueChanging += prodNameItemGridLookUpEdit_EditValueChanging;
             prodNameItemGridLookUpEdit.EditValueChanged += prodNameRepositoryLookupEditor_EditValueChanged;
             prodNameItemGridLookUpEdit.Closed += prodNameRepositoryLookupEditor_Closed;

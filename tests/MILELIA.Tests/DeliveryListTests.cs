@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BusinessLogicLayer;
+using DevExpress.XtraGrid.Views.Grid;
+using MILELIA.Common;
+using MILELIA.subForm;
+using Xunit;
+using static DataEntity.DataCollect;
+using static DataEntity.SysConfig;
+
+namespace MILELIA.Tests
+{
+    /// <summary>
+    /// 送货查询（DelListFrmOld）的过滤与批量签回（AbatchReturnFrm），经窗体自己的代码
+    /// </summary>
+    public class DeliveryListTests
+    {
+        static DeliveryListTests()
+        {
+            _ = TestDb.Folder;
+            SoftEnvironment.CurrentUser = (UsersRow)SysConfigManager.UsersBLL.GetUsers().Rows[0];
+        }
+
+        private static T Field<T>(object form, string name)
+            => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        /// <summary>
+        /// 像点击那样调用处理方法；其间弹出的消息框按“确定”关闭，返回它们的文字
+        /// </summary>
+        private static List<string> Click(object form, string handler)
+        {
+            List<string> texts = new List<string>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                    box.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); }
+            finally { timer.Dispose(); }
+            return texts;
+        }
+
+        private static DeliveryRow AddNote(string status, DateTime date)
+        {
+            DeliveryDataTable table = new DeliveryDataTable();
+            DeliveryRow note = (DeliveryRow)table.NewRow();
+            note.BillID = Guid.NewGuid();
+            note.BillNO = "T" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            note.BillStatus = status;
+            note.CustID = Guid.Empty;
+            note.DeliveryDate = date;
+            note.MakeBillDate = date;
+            note.DelType = 0;
+            table.Rows.Add(note);
+            BllManager.DelBLL.Update(table);
+            return note;
+        }
+
+        private static int Handle(GridView view, DeliveryRow note)
+            => Enumerable.Range(0, view.RowCount).Where(i => ((DeliveryRow)view.GetDataRow(i)).BillID == note.BillID).DefaultIfEmpty(-1).First();
+
+        [Fact]
+        public void ListFiltersByThePeriodAndTheStatus()
+        {
+            DeliveryRow canceledNow = AddNote(BllStatus.Canceled, DateTime.Today);
+            DeliveryRow normalNow = AddNote(BllStatus.Normal, DateTime.Today);
+            DeliveryRow canceledLastYear = AddNote(BllStatus.Canceled, DateTime.Today.AddYears(-1));
+            using (DelListFrmOld frm = new DelListFrmOld())
+            {
+                frm.LoadData();
+                frm.Show();
+                GridView view = Field<GridView>(frm, "gridView1");
+                // 开单设置的默认列表天数（种子数据为 6：本月）
+                Assert.Equal("本月", Field<DevExpress.XtraEditors.DropDownButton>(frm, "dropDownButton1").Text);
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(frm, "cmbBillStatus").SelectedIndex = 2;
+                Click(frm, "btnSearch_Click");
+
+                Assert.NotEqual(-1, Handle(view, canceledNow));
+                Assert.Equal(-1, Handle(view, normalNow));
+                Assert.Equal(-1, Handle(view, canceledLastYear));
+            }
+        }
+
+        [Fact]
+        public void BatchReturnSignsBackTheTickedNotesAndShowsTheRefusal()
+        {
+            DeliveryRow normal = AddNote(BllStatus.Normal, DateTime.Today);
+            DeliveryRow canceled = AddNote(BllStatus.Canceled, DateTime.Today);
+            using (AbatchReturnFrm frm = new AbatchReturnFrm())
+            {
+                frm.LoadData();
+                frm.Show();
+                GridView view = Field<GridView>(frm, "gridView1");
+                view.SetRowCellValue(Handle(view, normal), view.Columns["Checked"], true);
+                view.SetRowCellValue(Handle(view, canceled), view.Columns["Checked"], true);
+
+                List<string> said = Click(frm, "btnReturn_Click");
+
+                Assert.Equal(new[] { "签回了1张单据。\r\n单号为“" + canceled.BillNO + "”的单据已作废，不能签回！" }, said);
+                Assert.Equal(-1, Handle(view, normal));
+                Assert.NotEqual(-1, Handle(view, canceled));
+                Assert.True(((DeliveryRow)BllManager.DelBLL.GetBillByBillNO(normal.BillNO).Rows[0]).IsReturned);
+                Assert.False(((DeliveryRow)BllManager.DelBLL.GetBillByBillNO(canceled.BillNO).Rows[0]).IsReturned);
+            }
+        }
+    }
+}
