@@ -1,0 +1,105 @@
+namespace MILELIA.subForm
+{
+    partial class CustCataManageFrm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+            this.btnAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.btnModify = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            this.btnClose = new DevExpress.XtraEditors.SimpleButton();
+            this.treeList1 = new DevExpress.XtraTreeList.TreeList();
+            this.colCustTypeName = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.colCustTypeID = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeList1)).BeginInit();
+            this.flowLayoutPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // flowLayoutPanel1
+            // 
+            this.flowLayoutPanel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnAdd, this.btnModify, this.btnDelete, this.btnClose });
+            this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flowLayoutPanel1.Name = "flowLayoutPanel1";
+            this.flowLayoutPanel1.Size = new System.Drawing.Size(364, 36);
+            // 
+            // btnAdd … btnClose
+            // 
+            this.btnAdd.Size = new System.Drawing.Size(80, 28);
+            this.btnAdd.Text = "新增(F7)";
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnModify.Size = new System.Drawing.Size(80, 28);
+            this.btnModify.Text = "修改(F4)";
+            this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
+            this.btnDelete.Size = new System.Drawing.Size(80, 28);
+            this.btnDelete.Text = "删除(F5)";
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            this.btnClose.Size = new System.Drawing.Size(80, 28);
+            this.btnClose.Text = "关闭";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // treeList1
+            // 
+            this.treeList1.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] { this.colCustTypeName, this.colCustTypeID });
+            this.treeList1.DataSource = this.bindingSource1;
+            this.treeList1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.treeList1.KeyFieldName = "CustTypeID";
+            this.treeList1.Name = "treeList1";
+            this.treeList1.OptionsBehavior.Editable = false;
+            this.treeList1.OptionsView.ShowColumns = false;
+            this.treeList1.ParentFieldName = "ParentCustTypeID";
+            // 
+            // colCustTypeName
+            // 
+            this.colCustTypeName.Caption = "分类名称";
+            this.colCustTypeName.FieldName = "CustTypeName";
+            this.colCustTypeName.Name = "colCustTypeName";
+            this.colCustTypeName.Visible = true;
+            this.colCustTypeName.VisibleIndex = 0;
+            // 
+            // colCustTypeID
+            // 
+            this.colCustTypeID.FieldName = "CustTypeID";
+            this.colCustTypeID.Name = "colCustTypeID";
+            // 
+            // CustCataManageFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(364, 420);
+            this.Controls.Add(this.treeList1);
+            this.Controls.Add(this.flowLayoutPanel1);
+            this.Name = "CustCataManageFrm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "客户分类";
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.treeList1)).EndInit();
+            this.flowLayoutPanel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.BindingSource bindingSource1;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        private DevExpress.XtraEditors.SimpleButton btnAdd;
+        private DevExpress.XtraEditors.SimpleButton btnModify;
+        private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraEditors.SimpleButton btnClose;
+        private DevExpress.XtraTreeList.TreeList treeList1;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn colCustTypeName;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn colCustTypeID;
+    }
+}
