@@ -15,9 +15,9 @@ using MILELIA.Common;
 using MILELIA.subForm;
 
 using DataEntity;
-using DataEntity.SysConfig;
+using static DataEntity.SysConfig;
 using BusinessLogicLayer;
-using BusinessLogicLayer.SysConfigManager;
+using static BusinessLogicLayer.SysConfigManager;
 
 using CommonHelper;
 using DevExpress.XtraEditors;
