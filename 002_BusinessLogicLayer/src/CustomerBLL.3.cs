@@ -47,6 +47,19 @@ namespace BusinessLogicLayer
         }
 
         /// <summary>
+        /// 送货单上的客户不能删除：记下原因并返回 false
+        /// </summary>
+        public override bool CanDelete(DataRow dataRow, ValidateOperResult errMsg)
+        {
+            if (dataRow == null || Ada.CountDeliveriesByCustID((Guid)dataRow["CustID"]) == 0)
+            {
+                return true;
+            }
+            errMsg.AddRecord(dataRow, "客户“" + dataRow["CustName"] + "”已有送货单，不能删除！", "CustID");
+            return false;
+        }
+
+        /// <summary>
         /// 修改时的检查与新增时相同
         /// </summary>
         public override bool CheckModifyContent(DataRow dataRow, ValidateOperResult errMsg)

@@ -24,6 +24,19 @@ namespace BusinessLogicLayer
         }
 
         /// <summary>
+        /// 产品的供应商不能删除：记下原因并返回 false
+        /// </summary>
+        public override bool CanDelete(DataRow dataRow, ValidateOperResult errMsg)
+        {
+            if (dataRow == null || Ada.CountProductsBySupplierID((Guid)dataRow["CustID"]) == 0)
+            {
+                return true;
+            }
+            errMsg.AddRecord(dataRow, "供应商“" + dataRow["CustName"] + "”还有供货的产品，不能删除！", "CustID");
+            return false;
+        }
+
+        /// <summary>
         /// 修改时的检查与新增时相同
         /// </summary>
         public override bool CheckModifyContent(DataRow dataRow, ValidateOperResult errMsg)

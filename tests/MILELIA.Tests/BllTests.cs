@@ -207,6 +207,30 @@ namespace MILELIA.Tests
         /// 删除送货单时一并删除它的明细
         /// </summary>
         [Fact]
+        public void CustomerOnANoteAndSupplierOfAProductAreNotDeleted()
+        {
+            var custs = new DataCollect.CustomerDataTable();
+            var onNote = NewCustomer(custs, Unique("客户"), Guid.NewGuid());
+            var free = NewCustomer(custs, Unique("客户"), Guid.NewGuid());
+            var supplier = NewCustomer(custs, Unique("供应商"), Guid.NewGuid(), 1);
+            BllManager.CustBLL.Update(custs);
+            Assert.True(BllManager.DelBLL.Insert(NewNote(new DataCollect.DeliveryDataTable(), onNote.CustID)));
+            var prods = new DataCollect.ProductDataTable();
+            var prod = prods.NewProductRow();
+            prod.ProdID = Guid.NewGuid();
+            prod.SupplierID = supplier.CustID;
+            prods.AddProductRow(prod);
+            BllManager.ProdBLL.Update(prods);
+            var errMsg = new ValidateOperResult().GetRecorder();
+
+            Assert.True(BllManager.CustBLL.CanDelete(free, errMsg));
+            Assert.False(BllManager.CustBLL.CanDelete(onNote, errMsg));
+            Assert.False(BllManager.SupBLL.CanDelete(supplier, errMsg));
+            Assert.Equal(new[] { "客户“" + onNote.CustName + "”已有送货单，不能删除！", "供应商“" + supplier.CustName + "”还有供货的产品，不能删除！" },
+                errMsg.ValidateRecord.Select(i => i.Message));
+        }
+
+        [Fact]
         public void DeletingANoteDeletesItsLines()
         {
             var note = NewNote(new DataCollect.DeliveryDataTable(), Guid.NewGuid());

@@ -12,6 +12,22 @@ namespace Business.DataCollectTableAdapters
         {
             return Where("[CustAreaID] = ? AND [OrganizationKind] = ?", CustAreaID, organizationKind);
         }
+
+        /// <summary>
+        /// 写有该客户的送货单数
+        /// </summary>
+        public int CountDeliveriesByCustID(Guid CustID)
+        {
+            return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [Delivery] WHERE [CustID] = ?", CustID));
+        }
+
+        /// <summary>
+        /// 以该供应商供货的产品数
+        /// </summary>
+        public int CountProductsBySupplierID(Guid SupplierID)
+        {
+            return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [Product] WHERE [SupplierID] = ?", SupplierID));
+        }
     }
 
     public partial class CustomerPriceTableAdapter
