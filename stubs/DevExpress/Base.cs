@@ -413,6 +413,7 @@ namespace DevExpress.XtraEditors
     /// <summary>带下拉窗口的编辑器：Combo 按钮或 ShowPopup 打开 GetPopupControl 给出的控件。</summary>
     public class PopupBaseEdit : TextEdit
     {
+        static readonly System.Reflection.PropertyInfo keyboardActive = typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
         ToolStripDropDown dropDown;
         PopupCloseMode closeMode;
 
@@ -439,6 +440,8 @@ namespace DevExpress.XtraEditors
                 dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
                 dropDown.Closed += (s, e) =>
                 {
+                    keyboardActive?.SetValue(dropDown, false);   // Mono 不为无主的下拉窗口释放键盘捕获，按键会一直送往它（释放后即出错）
+                    if (FindForm() is Form f) f.BeginInvoke(new Action(() => { Control a = f; while (a is ContainerControl cc && cc.ActiveControl != null) a = cc.ActiveControl; a.Focus(); }));   // 关闭后焦点重新落到窗体当前的控件上
                     foreach (ToolStripControlHost h in dropDown.Items) { var c = h.Control; GC.SuppressFinalize(h); c.Parent = null; if (!KeepPopupControl) BeginInvoke((Action)c.Dispose); }   // 调用者的控件还给调用者
                     dropDown.Items.Clear();
                     OnPopupClosed(closeMode);
@@ -446,6 +449,7 @@ namespace DevExpress.XtraEditors
             }
             dropDown.Items.Add(new ToolStripControlHost(c) { AutoSize = false, Size = new Size(Math.Max(Width, c.Width), c.Height), Margin = Padding.Empty, Padding = Padding.Empty });
             dropDown.Show(this, new Point(0, Height));
+            keyboardActive?.SetValue(dropDown, false);   // 按键交给下拉窗口里有焦点的控件
             c.Focus();
             Popup?.Invoke(this, EventArgs.Empty);
             Properties.RaisePopup(this);

@@ -120,8 +120,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType >= ListChangedType.PropertyDescriptorAdded) props = null;
             if (!IsMain || !grid.IsHandleCreated) UpdateSummary();
-            else if (!summaryPending) { summaryPending = true; grid.BeginInvoke(new Action(UpdateSummary)); }   // 逐行装入时合并成一次计算
+            else if (!summaryPending) { summaryPending = true; grid.BeginInvoke(new Action(() => { SyncRows(); UpdateSummary(); })); }   // 逐行装入时合并成一次计算
             CheckFocusedRow();
+        }
+
+        /// <summary>Mono 的 DataView 提交新行时再报一次 ItemAdded，DataGridView 因此多出空行：行数与列表不符时重新绑定。</summary>
+        void SyncRows()
+        {
+            var g = grid.Grid;
+            if (!IsMain || g.Rows.Count == RowCount) return;
+            g.DataSource = null;
+            g.DataSource = grid.DataSource;
+            MoveCurrentCell();
         }
 
         void CheckFocusedRow()

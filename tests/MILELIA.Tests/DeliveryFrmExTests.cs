@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -174,6 +175,60 @@ namespace MILELIA.Tests
                 Assert.Equal(BllStatus.Canceled, Saved(note.BillID).BillStatus);
                 Assert.Single(Click(frm, "tsbModify_Click"));
                 Assert.NotEqual(EditStatus.Editing, Field<MaterialsManageBase>(frm, "manager").CurrentStatus);
+            }
+        }
+
+        [Fact]
+        public void CancelThenAddOnAnEmptyDatabaseGivesANoteWithLines()
+        {
+            BllManager.DelBLL.GetDeliveries();   // 测试库已建好
+            string database = ConnectionBase.BusinessDataConnection.DataSource;
+            ConnectionBase.CloseBusinessConn();
+            string copy = database + ".keep";
+            File.Move(database, copy);   // 像删掉 DataCollect.mdb 后启动：按脚本建一个空库
+            try
+            {
+                using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(DeliveryType.Delivery)))
+                {
+                    Assert.Empty(Click(frm, "tsbCancel_Click"));
+                    Assert.Null(Field<BindingSource>(frm, "delBindingSource").Current);
+                    Assert.Empty(Click(frm, "tsbAdd_ButtonClick"));
+                    DeliveryDetailDataTable lines = (DeliveryDetailDataTable)Field<BindingSource>(frm, "delDetailBindingSource").DataSource;
+                    Assert.Equal(6, lines.Count);
+                    Assert.All(lines.Rows.Cast<DeliveryDetailRow>(), line => Assert.Equal(Current(frm).BillID, line.BillID));
+                }
+            }
+            finally
+            {
+                ConnectionBase.CloseBusinessConn();
+                File.Copy(copy, database, true);
+                File.Delete(copy);
+            }
+        }
+
+        [Fact]
+        public void ANewCodeTypedBeforeItsNameMakesOneProductOnTheLine()
+        {
+            var (cust, _) = AddCustomerAndProduct();
+            string code = "N" + Guid.NewGuid().ToString("N").Substring(0, 8), name = "新品" + code;
+            using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(DeliveryType.Delivery)))
+            {
+                Field<GridLookUpEdit>(frm, "custLookUpEditor").EditValue = cust;
+                GridView view = Field<GridView>(frm, "gridView1");
+                foreach (var (column, text) in new[] { ("colProdNO", code), ("colProdID", name) })
+                {
+                    view.FocusedRowHandle = 0;
+                    view.FocusedColumn = Field<GridColumn>(frm, column);
+                    view.ShowEditor();
+                    ((TextEdit)view.ActiveEditor).Text = text;
+                    view.CloseEditor();
+                }
+                view.SetRowCellValue(0, Field<GridColumn>(frm, "colUnitPrice"), 5m);
+                SetLine(frm, 0, null, 2);
+                Assert.Empty(Click(frm, "tsbSave_Click"));
+                ProductRow prod = BllManager.ProdBLL.GetProductInfos().Rows.Cast<ProductRow>().Single(p => !p.IsProdNONull() && p.ProdNO == code);
+                Assert.Equal(name, prod.ProdName);
+                Assert.Equal(prod.ProdID, BllManager.DelDetailBLL.GetDeliveryDetailsByDeliveryID(Current(frm).BillID).Rows.Cast<DeliveryDetailRow>().Single().ProdID);
             }
         }
     }

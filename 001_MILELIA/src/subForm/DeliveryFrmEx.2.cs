@@ -475,6 +475,8 @@ namespace MILELIA.subForm
                     {
                         SetProdPropertyValue(e, "ProdNO");
                     }
+                    else if (e.Value is Guid)
+                        dr.ProdID = (Guid)e.Value;   // 没有产品的行：取按编号找到（或新建）的产品
                     return;
                 }
             }

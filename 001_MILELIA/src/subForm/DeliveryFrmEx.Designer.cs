@@ -66,6 +66,7 @@ namespace MILELIA.subForm
             tsbCanceled = new ToolStripMenuItem("作废");
             tsbSearch = new ToolStripButton("查询");
             tsbBillNo = new ToolStripTextBox { Width = 110 };
+            tsbBillNo.TextBox.MinimumSize = new Size(110, 0);   // Mono 的工具栏按首选宽度排布，文本框的首选宽度为 0
             tsbFind = new ToolStripButton("查找");
             tsbFirst = new ToolStripButton("首张");
             tsbPre = new ToolStripButton("上张");
@@ -207,6 +208,7 @@ namespace MILELIA.subForm
             Binding returned = new Binding("Text", delBindingSource, "IsReturned", true);
             returned.Format += labReturned_Format;
             labReturned.DataBindings.Add(returned);
+            delBindingSource.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.ItemChanged) returned.ReadValue(); };   // Mono 的绑定不随当前行的改动刷新
             Binding payment = new Binding("Text", delBindingSource, "EntireAmount", true);
             payment.Format += labPaymentStatus_Format;
             labPaymentStatus.DataBindings.Add(payment);
@@ -417,7 +419,7 @@ namespace MILELIA.subForm
         /// <summary>
         /// 补 Mono 的 BindingSource 与 .NET 不同之处：AddNew 在 AddingNew 处理程序已把新行加进 DataView 时仍要再加一次而抛出，
         /// 此时以已加入的新行为当前项并返回它；过滤使列表变短时，CurrencyManager 先按越界的旧位置推送绑定而出错，
-        /// 此时先把位置移到最后一行；ResetCurrentItem 不把当前项重新推送到绑定的控件。
+        /// 此时先把位置移到最后一行；ResetCurrentItem 不把当前项重新推送到绑定的控件；空列表加入第一行时不引发 CurrentChanged。
         /// </summary>
         private class RowBindingSource : BindingSource
         {
@@ -425,6 +427,7 @@ namespace MILELIA.subForm
                 typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
             private readonly bool created;
             private object added;
+            private bool currentRaised;
 
             public RowBindingSource(IContainer container) : base(container)
             {
@@ -450,7 +453,23 @@ namespace MILELIA.subForm
                 CurrencyManager.Refresh();
             }
 
+            protected override void OnCurrentChanged(EventArgs e)
+            {
+                currentRaised = true;
+                base.OnCurrentChanged(e);
+            }
+
             public override object AddNew()
+            {
+                bool wasEmpty = Count == 0;
+                currentRaised = false;
+                object row = AddNewRow();
+                if (wasEmpty && !currentRaised)
+                    OnCurrentChanged(EventArgs.Empty);
+                return row;
+            }
+
+            private object AddNewRow()
             {
                 added = null;
                 try
