@@ -90,7 +90,6 @@ namespace MILELIA.Tests
                 Field<ComboBox>(frm, "cmbCustPhone").SelectedItem = "B";
                 Field<ComboBox>(frm, "cmbCustArea").SelectedItem = "C";
                 Field<ComboBox>(frm, "cmbCustType").SelectedItem = "D";
-                Field<TextBox>(frm, "txtStartNum").Text = "1";
                 return Answering(DialogResult.OK, () => Call(frm, "btnOk_Click"));
             }
         }

@@ -333,10 +333,10 @@ namespace MILELIA.subForm
         private int ConvertTable(DataTable source, int startRow, Dictionary<string, string> colMapping)
         {
             int count = 0;
-            // The start number is 1-based over the DataTable rows, which already omit the sheet's
-            // first row. With the default of 2, DataTable row 0 is skipped and import begins at
-            // DataTable row 1. A start beyond the row count gives zero rows.
-            for (int i = startRow - 1; i < source.Rows.Count; i++)
+            // The start number counts the sheet's rows, and the DataTable already omits the sheet's
+            // first row. With the default of 2, import begins at DataTable row 0, and a start of 1
+            // does the same. A start beyond the row count gives zero rows.
+            for (int i = Math.Max(startRow - 2, 0); i < source.Rows.Count; i++)
             {
                 // Each new row is added through the bound view, so it lands in the same customer
                 // table that btnOk_Click validates, saves or rolls back with RejectChanges.
@@ -350,8 +350,8 @@ namespace MILELIA.subForm
                     rowView[field] = value == null ? DBNull.Value : value;
                 }
                 // Key, type, area, number and kind are set after the mapped fields, so they
-                // overwrite any mapped value with the same name. Type and area start as
-                // Guid.Empty.
+                // overwrite any mapped value with the same name. Type and area are looked up from
+                // their mapped columns, else Guid.Empty.
                 rowView["CustID"] = Guid.NewGuid();
                 rowView["CustTypeID"] = colMapping.ContainsKey("CustTypeID") ? SetCustTypeValue(source.Rows[i][colMapping["CustTypeID"]]) : Guid.Empty;
                 rowView["CustAreaID"] = colMapping.ContainsKey("CustAreaID") ? SetBaseInfoValue(source.Rows[i][colMapping["CustAreaID"]], "地区") : Guid.Empty;
