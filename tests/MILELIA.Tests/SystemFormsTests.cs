@@ -159,6 +159,22 @@ namespace MILELIA.Tests
         }
 
         [Fact]
+        public void FormulaEditorTakesAProductCustomField()
+        {
+            DataTable list = new DataTable();
+            list.Columns.Add("text");
+            list.Columns.Add("expression");
+            ExpressionEditorFrm frm = new ExpressionEditorFrm(list, "");
+            frm.Show();
+            Find<SimpleButton>(frm, "simpleButton16").PerformClick();
+            Find<TextBox>(frm, "textEdit1").SelectedText = "*";
+            Find<SimpleButton>(frm, "simpleButton2").PerformClick();
+            Click(frm, "simpleButton27_Click");
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            Assert.Equal("[CustField2]*[Quantity]", list.Rows[0]["expression"]);
+        }
+
+        [Fact]
         public void RestoreBringsBackABackupMadeByCopyingTheDatabase()
         {
             string database = ConnectionBase.BusinessDataConnection.DataSource;

@@ -111,11 +111,11 @@ namespace MILELIA.subForm
 			prodRow.CostPrice = 11;
 			prodRow.RetailPrice = 12;
 			prodRow.CustField1 = "13";
-			prodRow.CustField1 = "14";
-			prodRow.CustField1 = "15";
-			prodRow.CustField1 = "16";
-			prodRow.CustField1 = "17";
-			prodRow.CustField1 = "18";
+			prodRow.CustField2 = "14";
+			prodRow.CustField3 = "15";
+			prodRow.CustField4 = "16";
+			prodRow.CustField5 = "17";
+			prodRow.CustField6 = "18";
 
 			dr.Cost = 19;
 			dr.Amount = 20;
