@@ -154,7 +154,8 @@ namespace MILELIA
         /// </summary>
         private void label1_Click(object sender, EventArgs e)
         {
-            string password = SoftEnvironment.CurrentUser.IsNull("Password") ? "" : SoftEnvironment.CurrentUser.Password;
+            var user = SysConfigManager.UsersBLL.GetUsers().FindByUserID(SoftEnvironment.CurrentUser.UserID);
+            string password = user.IsNull("Password") ? "" : user.Password;
             Hide();
             while (true)
             {
