@@ -1,5 +1,5 @@
 -- 代替 Access 业务数据库 DataCollect.mdb：SQLite 表结构和初始数据（OleDb 替身在库文件不存在时执行本脚本建库）
--- 列与 DataEntity.DataCollect 的类型化表一致；类型名见 notes/sqlite-types.md（GUID、INT、DOUBLE、DECIMAL、DATETIME、BIT、REAL）。
+-- 列与 DataEntity.DataCollect 的类型化表一致；类型名用 GUID、INT、DOUBLE、DECIMAL、DATETIME、BIT、REAL。
 -- SimpleProduct、MergeDelDetail 是适配器里的联接查询，不建表。
 
 -- 字典信息（送货车号、送货方式、付款方式、单位、包装、颜色、材质、地区）
@@ -111,7 +111,7 @@ CREATE TABLE MyInfo (
 );
 
 -- 统计报表的数据源（Access 中为保存的查询）：送货单明细连表头、客户、业务员、车号、产品、单位、产品分类。
--- monthone 是送货日期的年月（yyyy-MM），Access 中写作 Format(DeliveryDate,'yyyy-mm')。见 notes/summary-sql.md。
+-- monthone 是送货日期的年月（yyyy-MM），Access 中写作 Format(DeliveryDate,'yyyy-mm')。
 CREATE VIEW SummaryDetail AS
 SELECT dd.ItemID, dd.BillID, d.BillNO, d.BillStatus, d.DelType, d.DeliveryDate, substr(d.DeliveryDate, 1, 7) AS monthone,
     d.IsOver, d.IsReturned, d.IsPrinted, d.AgreementNO,

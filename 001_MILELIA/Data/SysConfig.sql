@@ -1,5 +1,5 @@
 -- 代替 Access 系统配置数据库 SysConfig.mdb：SQLite 表结构和初始数据（OleDb 替身在库文件不存在时执行本脚本建库）
--- 列与 DataEntity.SysConfig 的类型化表一致；类型名见 notes/sqlite-types.md。没有注册（Auth）行：授权检查照旧生效。
+-- 列与 DataEntity.SysConfig 的类型化表一致。没有注册（Auth）行：授权检查照旧生效。
 
 -- 系统设置（一行；*Format 是 .NET 格式字符串）
 CREATE TABLE SystemConfig (
@@ -46,7 +46,7 @@ CREATE TABLE DeliveryConfig (
     DisplayDetailCustBool1 BIT DEFAULT 0, DisplayDetailCustBool2 BIT DEFAULT 0
 );
 
--- 统计报表的查询语句：FilterPreSql + 筛选条件（每个以 " AND " 开头）+ FilterBackSql，在业务库执行（见 notes/summary-sql.md）
+-- 统计报表的查询语句：FilterPreSql + 筛选条件（每个以 " AND " 开头）+ FilterBackSql，在业务库执行
 CREATE TABLE SummarySql (
     SummaryTitle TEXT NOT NULL,
     SummaryType TEXT NOT NULL,
