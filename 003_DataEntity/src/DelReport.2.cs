@@ -194,30 +194,6 @@ namespace DataEntity
                     "EnglishName", "BankName", "BankAddress", "BankAccount", "BankOpenName", "BankNumber");
                 InitVars();
             }
-
-            protected override void OnRowChanged(DataRowChangeEventArgs e)
-            {
-                base.OnRowChanged(e);
-                MergeDeliveryRowChanged?.Invoke(this, new MergeDeliveryRowChangeEvent((MergeDeliveryRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowChanging(DataRowChangeEventArgs e)
-            {
-                base.OnRowChanging(e);
-                MergeDeliveryRowChanging?.Invoke(this, new MergeDeliveryRowChangeEvent((MergeDeliveryRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowDeleted(DataRowChangeEventArgs e)
-            {
-                base.OnRowDeleted(e);
-                MergeDeliveryRowDeleted?.Invoke(this, new MergeDeliveryRowChangeEvent((MergeDeliveryRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowDeleting(DataRowChangeEventArgs e)
-            {
-                base.OnRowDeleting(e);
-                MergeDeliveryRowDeleting?.Invoke(this, new MergeDeliveryRowChangeEvent((MergeDeliveryRow)e.Row, e.Action));
-            }
         }
 
         /// <summary>送货单表头（连客户、字典、雇员）的行</summary>
@@ -502,30 +478,6 @@ namespace DataEntity
                 this.AddColumns(typeof(bool), "DeliveryCustBool1", "DeliveryCustBool2");
                 InitVars();
             }
-
-            protected override void OnRowChanged(DataRowChangeEventArgs e)
-            {
-                base.OnRowChanged(e);
-                MergeDetailRowChanged?.Invoke(this, new MergeDetailRowChangeEvent((MergeDetailRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowChanging(DataRowChangeEventArgs e)
-            {
-                base.OnRowChanging(e);
-                MergeDetailRowChanging?.Invoke(this, new MergeDetailRowChangeEvent((MergeDetailRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowDeleted(DataRowChangeEventArgs e)
-            {
-                base.OnRowDeleted(e);
-                MergeDetailRowDeleted?.Invoke(this, new MergeDetailRowChangeEvent((MergeDetailRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowDeleting(DataRowChangeEventArgs e)
-            {
-                base.OnRowDeleting(e);
-                MergeDetailRowDeleting?.Invoke(this, new MergeDetailRowChangeEvent((MergeDetailRow)e.Row, e.Action));
-            }
         }
 
         /// <summary>送货单明细（连表头、客户、产品、字典、雇员、分类、仓库、供应商）的行</summary>
@@ -797,30 +749,6 @@ namespace DataEntity
                 this.AddColumns(typeof(string), "OpenBank", "BankAccount", "TaxNo", "QQ", "PostCode", "MainProducts", "LinkMan");
                 InitVars();
             }
-
-            protected override void OnRowChanged(DataRowChangeEventArgs e)
-            {
-                base.OnRowChanged(e);
-                MyInfoRowChanged?.Invoke(this, new MyInfoRowChangeEvent((MyInfoRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowChanging(DataRowChangeEventArgs e)
-            {
-                base.OnRowChanging(e);
-                MyInfoRowChanging?.Invoke(this, new MyInfoRowChangeEvent((MyInfoRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowDeleted(DataRowChangeEventArgs e)
-            {
-                base.OnRowDeleted(e);
-                MyInfoRowDeleted?.Invoke(this, new MyInfoRowChangeEvent((MyInfoRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowDeleting(DataRowChangeEventArgs e)
-            {
-                base.OnRowDeleting(e);
-                MyInfoRowDeleting?.Invoke(this, new MyInfoRowChangeEvent((MyInfoRow)e.Row, e.Action));
-            }
         }
 
         /// <summary>我方企业信息的行</summary>
@@ -971,30 +899,6 @@ namespace DataEntity
                     "AllowModifyCustNO", "DisplayPreviewDlg", "DisplayTemplateDlg", "DisplayAllCost", "EnableModifyCost",
                     "EnableModifyUnitCost");
                 InitVars();
-            }
-
-            protected override void OnRowChanged(DataRowChangeEventArgs e)
-            {
-                base.OnRowChanged(e);
-                DeliveryConfigRowChanged?.Invoke(this, new DeliveryConfigRowChangeEvent((DeliveryConfigRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowChanging(DataRowChangeEventArgs e)
-            {
-                base.OnRowChanging(e);
-                DeliveryConfigRowChanging?.Invoke(this, new DeliveryConfigRowChangeEvent((DeliveryConfigRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowDeleted(DataRowChangeEventArgs e)
-            {
-                base.OnRowDeleted(e);
-                DeliveryConfigRowDeleted?.Invoke(this, new DeliveryConfigRowChangeEvent((DeliveryConfigRow)e.Row, e.Action));
-            }
-
-            protected override void OnRowDeleting(DataRowChangeEventArgs e)
-            {
-                base.OnRowDeleting(e);
-                DeliveryConfigRowDeleting?.Invoke(this, new DeliveryConfigRowChangeEvent((DeliveryConfigRow)e.Row, e.Action));
             }
         }
 
