@@ -70,17 +70,13 @@ namespace MILELIA.Tests
         }
 
         [Fact]
-        public void CompanyInfoNeedsANameAndIsSaved()
+        public void CompanyInfoIsSaved()
         {
             MyInfoDataTable before = new MyInfoDataTable();
             SysConfigManager.MyInfoBLL.Fill(before);
             string name = Unique("公司");
             CompInfoFrm frm = new CompInfoFrm();
             frm.LoadData();
-            Find<TextEdit>(frm, "CompanyName").Text = "";
-            Click(frm, "btnSave_Click");
-            Assert.NotEqual(DialogResult.OK, frm.DialogResult);
-
             Find<TextEdit>(frm, "CompanyName").Text = name;
             Find<TextEdit>(frm, "Phone").Text = "0755-1234567";
             Click(frm, "btnSave_Click");
@@ -96,7 +92,7 @@ namespace MILELIA.Tests
         }
 
         [Fact]
-        public void SystemSettingsRefuseAnEmptyFormatAndGoIntoSoftEnvironment()
+        public void SystemSettingsGoIntoSoftEnvironment()
         {
             object[] before = SoftEnvironment.SysConfig.ItemArray;
             try
@@ -104,10 +100,6 @@ namespace MILELIA.Tests
                 SysConfigFrm frm = new SysConfigFrm();
                 frm.LoadData();
                 Field<TextBox>(frm, "txtBackPath").Text = TestDb.Folder;
-                Find<ComboBox>(frm, "MoneyFormat").Text = "";
-                Click(frm, "btnSave_Click");
-                Assert.NotEqual(DialogResult.OK, frm.DialogResult);
-
                 Find<ComboBox>(frm, "MoneyFormat").Text = "#,##0.00";
                 Field<CheckBox>(frm, "chkItalic").Checked = true;
                 Click(frm, "btnSave_Click");

@@ -98,16 +98,10 @@ namespace MILELIA.subForm
         }
 
         /// <summary>
-        /// 保存：公司名称不能为空
+        /// 保存
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (editors["CompanyName"].Text.Trim() == "")
-            {
-                XtraMessageBox.Show("公司名称不能为空！");
-                editors["CompanyName"].Focus();
-                return;
-            }
             foreach (KeyValuePair<string, TextEdit> pair in editors)
                 row[pair.Key] = pair.Value.Text.Trim() == "" ? DBNull.Value : (object)pair.Value.Text.Trim();
             row["LogoImage"] = logo == null ? DBNull.Value : (object)logo;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using BusinessLogicLayer;
 using MILELIA.Common;
 using static DataEntity.SysConfig;
@@ -79,25 +77,11 @@ namespace MILELIA.subForm
         }
 
         /// <summary>
-        /// 保存：格式不能为空（各窗体直接用它们格式化），备份目录须存在
+        /// 保存
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            foreach (ComboBox box in formatBoxes.Values)
-            {
-                if (box.Text.Trim() == "")
-                {
-                    XtraMessageBox.Show("格式不能为空！");
-                    box.Focus();
-                    return;
-                }
-            }
             string backPath = txtBackPath.Text.Trim();
-            if (backPath != "" && !Directory.Exists(backPath))
-            {
-                XtraMessageBox.Show("自动备份目录不存在！");
-                return;
-            }
             SystemConfigRow row = SoftEnvironment.SysConfig;
             foreach (KeyValuePair<string, ComboBox> pair in formatBoxes)
                 row[pair.Key] = pair.Value.Text.Trim();

@@ -145,18 +145,13 @@ namespace MILELIA.subForm
         }
 
         /// <summary>
-        /// 删除当前操作员及其权限（立即从库中删除）；当前登录的操作员不能删除
+        /// 删除当前操作员及其权限（立即从库中删除）
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
             UsersRow row = CurrentRow;
             if (row == null)
                 return;
-            if (SoftEnvironment.CurrentUser != null && row.UserID == SoftEnvironment.CurrentUser.UserID)
-            {
-                XtraMessageBox.Show("不能删除当前登录的操作员！");
-                return;
-            }
             if (XtraMessageBox.Show("确定要删除当前操作员吗?", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
                 return;
             Guid userID = row.UserID;
