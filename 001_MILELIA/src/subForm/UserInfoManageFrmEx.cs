@@ -169,25 +169,16 @@ namespace MILELIA.subForm
         }
 
         /// <summary>
-        /// 保存操作员和权限：用户名不能为空，也不能重复
+        /// 保存操作员和权限：新操作员先经 UsersBLL 验证（用户名不能为空，也不能重复）
         /// </summary>
         private bool SaveData()
         {
             usersSource.EndEdit();
             viewRights.UpdateCurrentRow();
-            foreach (UsersRow row in users.Select())
+            if (!SysConfigManager.UsersBLL.ValidateTable(users, SoftEnvironment.ErrMsg.GetRecorder()))
             {
-                string name = row.IsNull("UserName") ? "" : row.UserName.Trim();
-                int same = 0;
-                foreach (UsersRow other in users.Select())
-                    if (!other.IsNull("UserName") && other.UserName.Trim() == name)
-                        same++;
-                if (name == "" || same > 1)
-                {
-                    usersSource.Position = usersSource.Find("UserID", row.UserID);
-                    XtraMessageBox.Show(name == "" ? "用户名不能为空！" : "用户名已存在！");
-                    return false;
-                }
+                SoftEnvironment.ErrMsg.ShowFirstMessage();
+                return false;
             }
             SysConfigManager.UsersBLL.Update(users);
             foreach (KeyValuePair<Guid, DataTable> pair in rightTables)

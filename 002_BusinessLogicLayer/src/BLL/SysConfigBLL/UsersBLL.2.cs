@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using static DataEntity.SysConfig;
 
 namespace BusinessLogicLayer.BLL.SysConfigBLL
@@ -23,11 +22,7 @@ namespace BusinessLogicLayer.BLL.SysConfigBLL
             {
                 return true;
             }
-            if (errMsg.ValidateRecord == null)
-            {
-                errMsg.ValidateRecord = new List<ValidateOperResultItem>();
-            }
-            errMsg.ValidateRecord.Add(new ValidateOperResultItem { Row = row, Message = message, ErrPropertyName = "UserName" });
+            errMsg.AddRecord(row, message, "UserName");
             return false;
         }
     }
