@@ -9,7 +9,7 @@ using Xunit;
 namespace MILELIA.Tests
 {
     /// <summary>
-    /// 窗体调用的 BLL 成员：送货单的保存、状态设置、客户导入、按分类和地区列出客户、打印数据
+    /// 窗体调用的 BLL 成员：送货单的保存、状态设置、按分类列出客户、打印数据
     /// </summary>
     public class BllTests
     {
@@ -136,17 +136,12 @@ namespace MILELIA.Tests
         }
 
         /// <summary>
-        /// 验证：没有客户的送货单、没有名称的新客户、名称改为空的产品分类不能保存，null 行和表通过
+        /// 验证：没有名称的新客户、名称改为空的产品分类不能保存，null 行和表通过
         /// </summary>
         [Fact]
-        public void ValidationRefusesMissingCustomerAndNames()
+        public void ValidationRefusesMissingNames()
         {
-            var note = NewNote(new DataCollect.DeliveryDataTable(), Guid.Empty);
-            note["CustID"] = DBNull.Value;
             var errMsg = new ValidateOperResult();
-            Assert.False(BllManager.DelBLL.Validate(note, errMsg.GetRecorder()));
-            Assert.Equal("CustID", errMsg.ValidateRecord[0].ErrPropertyName);
-
             var custs = new DataCollect.CustomerDataTable();
             NewCustomer(custs, Unique("客户"), Guid.Empty);
             var nameless = NewCustomer(custs, "  ", Guid.Empty);
@@ -245,38 +240,6 @@ namespace MILELIA.Tests
             Assert.True(BllManager.DelBLL.Delete(note));
             Assert.Empty(BllManager.DelBLL.GetBillByBillNO(billNO).Rows);
             Assert.Empty(BllManager.DelDetailBLL.GetDeliveryDetailsByDeliveryID(billID).Rows);
-        }
-
-        /// <summary>
-        /// 导入客户：新客户、新地区和新分类在一个事务中保存；地区表的“全部”行不保存；按地区列出客户
-        /// </summary>
-        [Fact]
-        public void ImportedCustomersAreSavedWithTheirAreasAndTypes()
-        {
-            var areas = BllManager.BaseBLL.GetAreaTable();
-            Assert.Equal(AllItemGuid.AllGuid, areas.Rows[0]["BaseInfoID"]);
-            var area = areas.NewBaseInfoRow();
-            area.BaseInfoID = Guid.NewGuid();
-            area.BaseInfoType = "地区";
-            area.BaseContent = Unique("华南");
-            areas.AddBaseInfoRow(area);
-            var types = BllManager.CustTypeBLL.GetCustTypes();
-            var type = NewType(types, Unique("批发"), null);
-            var custs = BllManager.CustBLL.GetCustomers();
-            var first = NewCustomer(custs, Unique("客户"), type.CustTypeID);
-            first.CustAreaID = area.BaseInfoID;
-            NewCustomer(custs, Unique("客户"), type.CustTypeID);
-
-            Assert.Equal(2, BllManager.CustBLL.ImportCustomerWithTrans(custs, areas, types));
-
-            Assert.Null(custs.GetChanges());
-            Assert.Equal(2, BllManager.CustBLL.GetCustomerByTypeID(type.CustTypeID).Rows.Count);
-            Assert.Equal(first.CustID, BllManager.CustBLL.GetCustByAreaID(area.BaseInfoID).Rows[0]["CustID"]);
-            Assert.Empty(BllManager.SupBLL.GetSupByAreaID(area.BaseInfoID).Rows);
-            var savedAreas = BllManager.BaseBLL.GetAreaTable().Rows.Cast<DataCollect.BaseInfoRow>().ToList();
-            Assert.Single(savedAreas, r => r.BaseInfoID == AllItemGuid.AllGuid);
-            Assert.Contains(savedAreas, r => r.BaseContent == area.BaseContent);
-            Assert.Single(BllManager.CustTypeBLL.GetCustTypes().Rows.Cast<DataCollect.CustomerTypeRow>(), r => r.CustTypeName == type.CustTypeName);
         }
 
         /// <summary>

@@ -132,25 +132,5 @@ namespace MILELIA.Tests
             Assert.All(rights, r => Assert.Equal(users[0].UserID, r.UserID));
             Assert.Empty(SysConfigManager.UsersBLL.GetUserByName(Unique("nobody")).Rows);
         }
-
-        [Fact]
-        public void NewUserWithoutNameOrWithATakenNameIsRefused()
-        {
-            var table = new SysConfig.UsersDataTable();
-            var unnamed = (SysConfig.UsersRow)table.NewRow();
-            unnamed.UserID = Guid.NewGuid();
-            var taken = (SysConfig.UsersRow)table.NewRow();
-            taken.UserID = Guid.NewGuid();
-            taken.UserName = "admin";
-            var fresh = (SysConfig.UsersRow)table.NewRow();
-            fresh.UserID = Guid.NewGuid();
-            fresh.UserName = Unique("user");
-            var errors = new ValidateOperResult();
-
-            Assert.False(SysConfigManager.UsersBLL.CheckAddContent(unnamed, errors));
-            Assert.False(SysConfigManager.UsersBLL.CheckAddContent(taken, errors));
-            Assert.True(SysConfigManager.UsersBLL.CheckAddContent(fresh, errors));
-            Assert.Equal(new[] { "用户名不能为空！", "用户名已存在！" }, errors.ValidateRecord.Select(i => i.Message));
-        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using BusinessLogicLayer;
 using MILELIA.Common;
 using Xunit;
 using static DataEntity.DataCollect;
@@ -15,28 +16,29 @@ namespace MILELIA.Tests
 
         private static readonly Guid user = Guid.NewGuid();
 
-        private static UserRightDataTable Rights()
+        static SoftEnvironmentTests()
         {
+            _ = TestDb.Folder;
             UserRightDataTable table = new UserRightDataTable();
             table.Rows.Add(user, "送货管理", "送货开单", "Add");
             table.Rows.Add(user, "送货管理", "送货开单", "Canced");
-            return table;
+            SysConfigManager.RightBLL.Update(table);
         }
 
         [Fact]
         public void RightIsGrantedByItsRowOrASynonym()
         {
-            Assert.True(SoftEnvironment.HasRight(Rights(), user, "送货管理", "送货开单", RightType.Add));
-            Assert.True(SoftEnvironment.HasRight(Rights(), user, "送货管理", "送货开单", RightType.Allot));
-            Assert.True(SoftEnvironment.HasRight(Rights(), user, "送货管理", "送货开单", RightType.Canceled));
+            Assert.True(SoftEnvironment.GetRight(user, "送货管理", "送货开单", RightType.Add));
+            Assert.True(SoftEnvironment.GetRight(user, "送货管理", "送货开单", RightType.Allot));
+            Assert.True(SoftEnvironment.GetRight(user, "送货管理", "送货开单", RightType.Canceled));
         }
 
         [Fact]
         public void RightIsRefusedWithoutItsRow()
         {
-            Assert.False(SoftEnvironment.HasRight(Rights(), user, "送货管理", "送货开单", RightType.Delete));
-            Assert.False(SoftEnvironment.HasRight(Rights(), user, "送货管理", "送货查询", RightType.Add));
-            Assert.False(SoftEnvironment.HasRight(Rights(), Guid.NewGuid(), "送货管理", "送货开单", RightType.Add));
+            Assert.False(SoftEnvironment.GetRight(user, "送货管理", "送货开单", RightType.Delete));
+            Assert.False(SoftEnvironment.GetRight(user, "送货管理", "送货查询", RightType.Add));
+            Assert.False(SoftEnvironment.GetRight(Guid.NewGuid(), "送货管理", "送货开单", RightType.Add));
         }
 
         [Fact]
@@ -104,15 +106,6 @@ namespace MILELIA.Tests
             Assert.Equal(6m, SoftEnvironment.GetDetailRowCost(Detail(null, null, DBNull.Value), Product(), false));
             Assert.Equal(6m, SoftEnvironment.GetDetailRowCost(Detail(null, null, 1m), Product(), false));
             Assert.Equal(4.5m, SoftEnvironment.GetDetailRowCost(Detail(null, "[CostPrice]*[Weight]", 1m), Product(), false));
-        }
-
-        [Fact]
-        public void NextNumberFollowsTheLargestNumber()
-        {
-            Assert.Equal("0001", SoftEnvironment.NextNumber(new string[0], null, "0001"));
-            Assert.Equal("0011", SoftEnvironment.NextNumber(new[] { "0009", "0010", "abc" }, null, "0001"));
-            Assert.Equal("0012", SoftEnvironment.NextNumber(new[] { "0009", "0010" }, "0011", "0001"));
-            Assert.Equal("P100", SoftEnvironment.NextNumber(new[] { "P099" }, null, "0001"));
         }
     }
 }

@@ -196,10 +196,10 @@ namespace MILELIA.Tests
         }
 
         /// <summary>
-        /// 今日/本月/年度销售汇总的合计：期间内未取消的送货单数、数量、金额
+        /// 今日/本月/年度销售汇总（MainFrm.TradsSummary）：期间内未取消的送货单数、数量、金额
         /// </summary>
         [Fact]
-        public void SalesTotalsCountTheNotCanceledNotesOfThePeriod()
+        public void SalesSummaryCountsTheNotCanceledNotesOfThePeriod()
         {
             CustomerRow cust = NewCustomer();
             ProductDataTable prods = NewProducts(1);
@@ -208,7 +208,26 @@ namespace MILELIA.Tests
             SaveNote(cust, prods, new DateTime(2013, 9, 15), BllStatus.Canceled, (prods[0], 9, 0, 90m));
             SaveNote(cust, prods, new DateTime(2013, 10, 1), BllStatus.Normal, (prods[0], 8, 0, 80m));
 
-            Assert.Equal(new[] { 2m, 7m, 65m }, SummaryQueryBLL.SalesTotals(new DateTime(2013, 9, 1), new DateTime(2013, 10, 1)));
+            SoftEnvironment.CurrentUser = (UsersRow)SysConfigManager.UsersBLL.GetUsers().Rows[0];
+            string said = null;
+            using (MainFrm frm = new MainFrm())
+            {
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        said = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                typeof(MainFrm).GetMethod("TradsSummary", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(frm, new object[] { null, new DateTime(2013, 9, 1), new DateTime(2013, 9, 30) });
+                timer.Dispose();
+            }
+            Assert.Equal(string.Format("期间：2013-09-01 至 2013-09-30\n单据数：2\n数量：{0}\n金额：{1}",
+                7m.ToString(SoftEnvironment.SysConfig.QuantityFormat), 65m.ToString(SoftEnvironment.SysConfig.MoneyFormat)), said);
         }
     }
 }
