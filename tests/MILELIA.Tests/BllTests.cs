@@ -198,9 +198,6 @@ namespace MILELIA.Tests
             Assert.False(errMsg.HasError());
         }
 
-        /// <summary>
-        /// 删除送货单时一并删除它的明细
-        /// </summary>
         [Fact]
         public void CustomerOnANoteAndSupplierOfAProductAreNotDeleted()
         {
@@ -225,6 +222,9 @@ namespace MILELIA.Tests
                 errMsg.ValidateRecord.Select(i => i.Message));
         }
 
+        /// <summary>
+        /// 删除送货单时一并删除它的明细
+        /// </summary>
         [Fact]
         public void DeletingANoteDeletesItsLines()
         {

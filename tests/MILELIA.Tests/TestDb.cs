@@ -7,7 +7,7 @@ using Xunit;
 namespace MILELIA.Tests
 {
     /// <summary>
-    /// Points the program's two databases at a fresh copy of the scripts in a temporary folder, once per test run.
+    /// 把程序的两个数据库指向临时文件夹中数据库脚本的新副本，每次测试运行只做一次
     /// </summary>
     public static class TestDb
     {
