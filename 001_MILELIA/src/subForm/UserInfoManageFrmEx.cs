@@ -145,18 +145,13 @@ namespace MILELIA.subForm
         }
 
         /// <summary>
-        /// 删除当前操作员及其权限（立即从库中删除）；当前登录的操作员不能删除
+        /// 删除当前操作员及其权限（立即从库中删除）
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
             UsersRow row = CurrentRow;
             if (row == null)
                 return;
-            if (SoftEnvironment.CurrentUser != null && row.UserID == SoftEnvironment.CurrentUser.UserID)
-            {
-                XtraMessageBox.Show("不能删除当前登录的操作员！");
-                return;
-            }
             if (XtraMessageBox.Show("确定要删除当前操作员吗?", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
                 return;
             Guid userID = row.UserID;
@@ -174,25 +169,16 @@ namespace MILELIA.subForm
         }
 
         /// <summary>
-        /// 保存操作员和权限：用户名不能为空，也不能重复
+        /// 保存操作员和权限：新操作员先经 UsersBLL 验证（用户名不能为空，也不能重复）
         /// </summary>
         private bool SaveData()
         {
             usersSource.EndEdit();
             viewRights.UpdateCurrentRow();
-            foreach (UsersRow row in users.Select())
+            if (!SysConfigManager.UsersBLL.ValidateTable(users, SoftEnvironment.ErrMsg.GetRecorder()))
             {
-                string name = row.IsNull("UserName") ? "" : row.UserName.Trim();
-                int same = 0;
-                foreach (UsersRow other in users.Select())
-                    if (!other.IsNull("UserName") && other.UserName.Trim() == name)
-                        same++;
-                if (name == "" || same > 1)
-                {
-                    usersSource.Position = usersSource.Find("UserID", row.UserID);
-                    XtraMessageBox.Show(name == "" ? "用户名不能为空！" : "用户名已存在！");
-                    return false;
-                }
+                SoftEnvironment.ErrMsg.ShowFirstMessage();
+                return false;
             }
             SysConfigManager.UsersBLL.Update(users);
             foreach (KeyValuePair<Guid, DataTable> pair in rightTables)
