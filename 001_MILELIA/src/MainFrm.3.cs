@@ -130,7 +130,10 @@ namespace MILELIA
                 XtraMessageBox.Show("没有设置网址。");
                 return;
             }
-            Process.Start(address);
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", address);   // Mono 的 Process.Start(网址) 不会调用 xdg-open
+            else
+                Process.Start(address);
         }
 
         private void tsbAboutUs_ItemClick(object sender, ItemClickEventArgs e)
