@@ -183,7 +183,7 @@ namespace DevExpress.XtraEditors
         {
             var list = new ListBox { IntegralHeight = false, Width = Width };
             foreach (var item in Properties.Items) list.Items.Add(item);
-            list.Height = Math.Min(Math.Max(Properties.Items.Count, 1), 12) * list.ItemHeight + 4;
+            list.Height = Math.Min(Math.Max(Properties.Items.Count, 1), 12) * (list.Font.Height + 2) + 4;
             list.SelectedIndex = SelectedIndex;
             list.MouseClick += (s, e) => Pick(list);
             list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) Pick(list); else if (e.KeyCode == Keys.Escape) ClosePopup(PopupCloseMode.Cancel); };
@@ -205,15 +205,21 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
 
-        protected override void OnTextBoxTextChanged()
+        protected override void OnTextBoxTextChanged() => OnTextChanged(EventArgs.Empty);   // 输入完（回车或离开）才取值
+
+        public override bool DoValidate()
         {
-            OnTextChanged(EventArgs.Empty);
-            if (MaskBox.Focused && DateTime.TryParse(MaskBox.Text, out DateTime d)) EditValue = d;
+            if (DateTime.TryParse(MaskBox.Text, out DateTime d)) EditValue = d;
+            MaskBox.Text = Properties.GetDisplayText(EditValue);
+            return true;
         }
+        protected override void OnKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter) DoValidate(); base.OnKeyDown(e); }
+        protected override void OnLeave(EventArgs e) { DoValidate(); base.OnLeave(e); }
 
         protected override Control GetPopupControl()
         {
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            cal.Size = cal.SingleMonthSize;   // 按月历实际大小弹出，标题与各列都在
             if (EditValue is DateTime d) cal.SetDate(d);
             cal.DateSelected += (s, e) => { EditValue = e.Start.Date; ClosePopup(); };
             return cal;
@@ -233,7 +239,7 @@ namespace DevExpress.XtraEditors
         protected override Control GetPopupControl()
         {
             var c = Properties.PopupControl;
-            if (c != null) { home = c.Parent; home?.Controls.Remove(c); c.Visible = true; }
+            if (c != null) { home = c.Parent; home?.Controls.Remove(c); c.Location = Point.Empty; c.Visible = true; }
             return c;
         }
 
@@ -245,6 +251,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnTextBoxTextChanged() => OnTextChanged(EventArgs.Empty);   // 只能从弹出窗口选值
+        public override void Refresh() { UpdateDisplayText(); base.Refresh(); }   // 重新取显示文本（数据晚于值到达时）
 
         protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); MaskBox.ReadOnly = true; }
 

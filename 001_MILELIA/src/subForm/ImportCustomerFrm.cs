@@ -109,9 +109,9 @@ namespace MILELIA.subForm
                 dr["isActive"] = item.IsActive;
                 dtSheets.Rows.Add(dr);
             }
-            cmbSheets.DataSource = dtSheets;
             cmbSheets.DisplayMember = "sheetName";
             cmbSheets.ValueMember = "isActive";
+            cmbSheets.DataSource = dtSheets;
         }
 
         private void SetCaption()

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using BusinessLogicLayer;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList;
@@ -92,6 +93,7 @@ namespace MILELIA.subForm
             item.DisplayMember = displayMember;
             item.ValueMember = valueMember;
             item.NullText = "";
+            item.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             this.gridControl1.RepositoryItems.Add(item);
             this.gridView1.Columns[fieldName].ColumnEdit = item;
         }
