@@ -215,7 +215,6 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public string NullText { get; set; } = "";
-        public int MaxLength { get; set; }
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;
         internal void RaiseButtonClick(object editor, ButtonPressedEventArgs e) => ButtonClick?.Invoke(editor, e);

@@ -253,6 +253,12 @@ namespace DevExpress.XtraEditors
         protected override void OnTextBoxTextChanged() => OnTextChanged(EventArgs.Empty);   // 只能从弹出窗口选值
         public override void Refresh() { UpdateDisplayText(); base.Refresh(); }   // 重新取显示文本（数据晚于值到达时）
 
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && !Properties.ReadOnly) { EditValue = null; e.Handled = true; }   // 清空所选的值
+            base.OnKeyDown(e);
+        }
+
         protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); MaskBox.ReadOnly = true; }
 
         protected override void UpdateDisplayText()

@@ -323,7 +323,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
@@ -429,7 +428,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public bool InRow { get; }
-        public bool InRowCell => InRow && Column != null;
         public Point HitPoint { get; }
     }
 }

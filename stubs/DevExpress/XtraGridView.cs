@@ -650,9 +650,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        public void SaveLayoutToXml(string xmlFile) { using (var f = File.Create(xmlFile)) SaveLayoutToStream(f); }
-        public void RestoreLayoutFromXml(string xmlFile) { using (var f = File.OpenRead(xmlFile)) RestoreLayoutFromStream(f); }
-
         /// <summary>把显示的行与可见列（显示文本，数值列写数值）导出为 Excel 97-2003 文件。</summary>
         public void ExportToXls(string filePath)
         {

@@ -209,7 +209,7 @@ namespace MILELIA.Tests
         }
 
         [Fact]
-        public void ProductCategoryIsAddedUnderTheFocusedOneAndDeleted()
+        public void ProductCategoryIsAddedUnderTheFocusedOneOrAtTheTopAndDeleted()
         {
             string parentName = Unique("父"), name = Unique("子");
             using (ProdCataManageFrm frm = Open<ProdCataManageFrm>())
@@ -220,6 +220,10 @@ namespace MILELIA.Tests
                 Assert.Equal(rows.Single(r => r.CataName == parentName).CataID, rows.Single(r => r.CataName == name).ParentCataID);
                 WithDialogs(() => Click(frm, "btnDelete_Click"));
                 Assert.DoesNotContain(BllManager.ProdTypeBLL.GetProdCatalogs().Rows.Cast<ProductTypeRow>(), r => r.CataName == name);
+                string top = Unique("顶");
+                WithDialogs(() => Click(frm, "btnAdd_Click"), f => { ((DevExpress.XtraEditors.PopupContainerEdit)Field(f, "popupContainerEdit1")).EditValue = null; SaveCata(top)(f); });
+                ProductTypeRow added = BllManager.ProdTypeBLL.GetProdCatalogs().Rows.Cast<ProductTypeRow>().Single(r => r.CataName == top);
+                Assert.True(added.IsNull("ParentCataID") || added.ParentCataID == Guid.Empty);   // 没有父类：顶层分类
             }
         }
 
