@@ -183,7 +183,7 @@ namespace DevExpress.XtraEditors
         {
             var list = new ListBox { IntegralHeight = false, Width = Width };
             foreach (var item in Properties.Items) list.Items.Add(item);
-            list.Height = Math.Min(Math.Max(Properties.Items.Count, 1), 12) * (list.Font.Height + 2) + 4;
+            list.Height = Math.Min(Math.Max(Properties.Items.Count, 1), 12) * (TextRenderer.MeasureText("按", list.Font).Height + 4) + 4;
             list.SelectedIndex = SelectedIndex;
             list.MouseClick += (s, e) => Pick(list);
             list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) Pick(list); else if (e.KeyCode == Keys.Escape) ClosePopup(PopupCloseMode.Cancel); };
