@@ -484,7 +484,14 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if ((e.KeyCode == Keys.Down && e.Alt) || e.KeyCode == Keys.F4) { ShowPopup(); e.Handled = true; }
+            else if (e.KeyCode == Keys.Enter) DoValidate();   // 回车提交输入的文字
             base.OnKeyDown(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (!IsPopupOpen) DoValidate();
+            base.OnLeave(e);
         }
 
         protected override void OnTextBoxTextChanged()

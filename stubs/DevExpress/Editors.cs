@@ -213,8 +213,6 @@ namespace DevExpress.XtraEditors
             MaskBox.Text = Properties.GetDisplayText(EditValue);
             return true;
         }
-        protected override void OnKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter) DoValidate(); base.OnKeyDown(e); }
-        protected override void OnLeave(EventArgs e) { DoValidate(); base.OnLeave(e); }
 
         protected override Control GetPopupControl()
         {

@@ -287,14 +287,7 @@ namespace DevExpress.XtraEditors
                 e.Handled = true;
                 return;
             }
-            if (e.KeyCode == Keys.Enter) DoValidate();
             base.OnKeyDown(e);
-        }
-
-        protected override void OnLeave(EventArgs e)
-        {
-            if (!IsPopupOpen) DoValidate();
-            base.OnLeave(e);
         }
     }
 
