@@ -121,9 +121,9 @@ namespace MILELIA
         private void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e) { OpenAddress(Properties.Settings.Default.howToBuyUrl); }
 
         /// <summary>
-        /// 打开设置中的网址；没有设置时提示
+        /// 用系统关联的程序打开网址或文件；没有设置时提示
         /// </summary>
-        private void OpenAddress(string address)
+        internal static void OpenAddress(string address)
         {
             if (string.IsNullOrEmpty(address))
             {
@@ -131,7 +131,7 @@ namespace MILELIA
                 return;
             }
             if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Process.Start("xdg-open", address);   // Mono 的 Process.Start(网址) 不会调用 xdg-open
+                Process.Start("xdg-open", address);   // Mono 的 Process.Start(网址或文件) 不会调用 xdg-open
             else
                 Process.Start(address);
         }

@@ -341,14 +341,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal string GetRowCellDisplayText(int rowHandle, GridColumn c)
         {
             object v = GetRowCellValue(rowHandle, c);
-            string text = v is bool b ? (b ? "√" : "")
-                : c.ColumnEdit != null && c.DisplayFormat.FormatType == FormatType.None ? c.ColumnEdit.GetDisplayText(v)
-                : c.DisplayFormat.GetDisplayText(v);
+            string text = FormatText(v, c);
             if (CustomColumnDisplayText == null) return text;
             var e = new CustomColumnDisplayTextEventArgs(c, rowHandle, v, text);
             CustomColumnDisplayText(this, e);
             return e.DisplayText;
         }
+
+        static string FormatText(object v, GridColumn c)
+            => v is bool b ? (b ? "√" : "")
+                : c.ColumnEdit != null && c.DisplayFormat.FormatType == FormatType.None ? c.ColumnEdit.GetDisplayText(v)
+                : c.DisplayFormat.GetDisplayText(v);
 
         internal void FormatCell(DataGridViewCellFormattingEventArgs e)
         {
@@ -650,11 +653,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>把显示的行与可见列（显示文本，数值列写数值）导出为 Excel 97-2003 文件。</summary>
+        /// <summary>把显示的行与可见列导出为 Excel 97-2003 文件：数值与日期写值，CustomColumnDisplayText 改过的与其余写显示文本。</summary>
         public void ExportToXls(string filePath)
         {
             var wb = new HSSFWorkbook();
             var sheet = wb.CreateSheet("Sheet1");
+            var dateStyle = wb.CreateCellStyle();
+            dateStyle.DataFormat = wb.CreateDataFormat().GetFormat("yyyy-mm-dd");
             var cols = VisibleColumns;
             var head = sheet.CreateRow(0);
             for (int i = 0; i < cols.Count; i++) head.CreateCell(i).SetCellValue(cols[i].Caption);
@@ -664,10 +669,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 for (int i = 0; i < cols.Count; i++)
                 {
                     object v = GetRowCellValue(r, cols[i]);
+                    string text = GetRowCellDisplayText(r, cols[i]);
                     var cell = row.CreateCell(i);
-                    if (cols[i].ColumnEdit == null && CustomColumnDisplayText == null && (v is decimal || v is double || v is float || v is int || v is long || v is short))
-                        cell.SetCellValue(Convert.ToDouble(v));
-                    else cell.SetCellValue(GetRowCellDisplayText(r, cols[i]));
+                    if (cols[i].ColumnEdit != null || text != FormatText(v, cols[i])) cell.SetCellValue(text);
+                    else if (v is DateTime d) { cell.SetCellValue(d); cell.CellStyle = dateStyle; }
+                    else if (v is decimal || v is double || v is float || v is int || v is long || v is short) cell.SetCellValue(Convert.ToDouble(v));
+                    else cell.SetCellValue(text);
                 }
             }
             using (var f = File.Create(filePath)) wb.Write(f);

@@ -199,7 +199,7 @@ namespace MILELIA.subForm
                 // program associated with .xls. A failure to open it is reported but does not undo
                 // the export.
                 gridView1.Export(DevExpress.XtraPrinting.ExportTarget.Xls, save.FileName);
-                try { System.Diagnostics.Process.Start(save.FileName); }
+                try { MainFrm.OpenAddress(save.FileName); }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
 

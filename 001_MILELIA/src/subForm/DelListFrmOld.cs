@@ -604,7 +604,7 @@ namespace MILELIA.subForm
                 this.gridView1.Export(DevExpress.XtraPrinting.ExportTarget.Xls, sfDlg.FileName);
                 try
                 {
-                    System.Diagnostics.Process.Start(sfDlg.FileName);
+                    MainFrm.OpenAddress(sfDlg.FileName);
                 }
                 catch (Exception ex)
                 {
