@@ -446,8 +446,10 @@ namespace DevExpress.XtraEditors
                     OnPopupClosed(closeMode);
                 };
             }
-            dropDown.Items.Add(new ToolStripControlHost(c) { AutoSize = false, Size = new Size(Math.Max(Width, c.Width), c.Height), Margin = Padding.Empty, Padding = Padding.Empty });
+            var host = new ToolStripControlHost(c) { AutoSize = false, Size = new Size(Math.Max(Width, c.Width), c.Height), Margin = Padding.Empty, Padding = Padding.Empty };
+            dropDown.Items.Add(host);
             dropDown.Show(this, new Point(0, Height));
+            host.Size = new Size(Math.Max(Width, c.Width), c.Height);   // 控件取了下拉窗口的字体后大小会变（如月历）
             keyboardActive?.SetValue(dropDown, false);   // 按键交给下拉窗口里有焦点的控件
             c.Focus();
             Popup?.Invoke(this, EventArgs.Empty);

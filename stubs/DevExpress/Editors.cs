@@ -217,7 +217,6 @@ namespace DevExpress.XtraEditors
         protected override Control GetPopupControl()
         {
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
-            cal.Size = cal.SingleMonthSize;   // 按月历实际大小弹出，标题与各列都在
             if (EditValue is DateTime d) cal.SetDate(d);
             cal.DateSelected += (s, e) => { EditValue = e.Start.Date; ClosePopup(); };
             return cal;

@@ -223,7 +223,7 @@ namespace MILELIA.Tests
                 string top = Unique("顶");
                 WithDialogs(() => Click(frm, "btnAdd_Click"), f => { ((DevExpress.XtraEditors.PopupContainerEdit)Field(f, "popupContainerEdit1")).EditValue = null; SaveCata(top)(f); });
                 ProductTypeRow added = BllManager.ProdTypeBLL.GetProdCatalogs().Rows.Cast<ProductTypeRow>().Single(r => r.CataName == top);
-                Assert.True(added.IsNull("ParentCataID") || added.ParentCataID == Guid.Empty);   // 没有父类：顶层分类
+                Assert.Equal(Guid.Empty, added.ParentCataID);   // 没有父类：顶层分类
             }
         }
 

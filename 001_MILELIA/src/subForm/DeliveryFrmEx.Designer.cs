@@ -151,6 +151,7 @@ namespace MILELIA.subForm
             LookUp(paymentMethodLookUpEditor, paymentBindingSource, "BaseContent", "BaseInfoID", ButtonPredefines.Plus);
             dtpMakeBill = new DateEdit();
             dateTimePicker1 = new DateEdit();
+            foreach (DateEdit d in new[] { dtpMakeBill, dateTimePicker1 }) d.Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             txtCustPhone = new TextBox();
             txtCustLinkMan = new TextBox();
             txtCustAddress = new TextBox();

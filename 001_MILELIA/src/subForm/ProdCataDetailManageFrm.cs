@@ -249,6 +249,8 @@ namespace MILELIA.subForm
             // EndEdit commits text still held in the editors, so validation and saving see the
             // typed values.
             this.bindingSource1.EndEdit();
+            // 清空的父类存为 Guid.Empty，与新分类一样是顶层分类
+            if (this.bindingSource1.Current is DataRowView v && v.Row.IsNull("ParentCataID")) v.Row["ParentCataID"] = Guid.Empty;
             // needParams[0] carries the table from this step to ValidateParams and SaveData.
             needParams[0] = this.bindingSource1.DataSource;
             return true;
