@@ -76,45 +76,21 @@ namespace DataEntity
         public partial class MergeDeliveryRowChangeEvent
         {
             private MergeDeliveryRow eventRow;
-
-            public MergeDeliveryRowChangeEvent(MergeDeliveryRow row, DataRowAction action)
-            {
-                eventRow = row;
-                eventAction = action;
-            }
         }
 
         public partial class MergeDetailRowChangeEvent
         {
             private MergeDetailRow eventRow;
-
-            public MergeDetailRowChangeEvent(MergeDetailRow row, DataRowAction action)
-            {
-                eventRow = row;
-                eventAction = action;
-            }
         }
 
         public partial class MyInfoRowChangeEvent
         {
             private MyInfoRow eventRow;
-
-            public MyInfoRowChangeEvent(MyInfoRow row, DataRowAction action)
-            {
-                eventRow = row;
-                eventAction = action;
-            }
         }
 
         public partial class DeliveryConfigRowChangeEvent
         {
             private DeliveryConfigRow eventRow;
-
-            public DeliveryConfigRowChangeEvent(DeliveryConfigRow row, DataRowAction action)
-            {
-                eventRow = row;
-                eventAction = action;
-            }
         }
 
         public partial class MergeDeliveryDataTable
