@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using MILELIA.Common;
 using MILELIA.subForm;
 using Xunit;
+using static MILELIA.Tests.FormCalls;
 using static DataEntity.DataCollect;
 
 namespace MILELIA.Tests
@@ -19,20 +20,8 @@ namespace MILELIA.Tests
     {
         static BasicDataFormsTests() { _ = TestDb.Folder; }
 
-        private static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
-        private static object Field(object target, string name)
-        {
-            return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
 
-        /// <summary>
-        /// 像点击按钮那样调用窗体的处理方法
-        /// </summary>
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
 
         /// <summary>
         /// 执行 action，其间弹出的每个模态窗口交给 answer（消息框默认按“确定”）；返回弹出过的窗口的类型名
@@ -70,7 +59,7 @@ namespace MILELIA.Tests
         /// </summary>
         private static void Type(TemplateFrm frm, string text)
         {
-            (Field(frm, "gridView1") as GridView).ActiveEditor.EditValue = text;
+            Field<GridView>(frm, "gridView1").ActiveEditor.EditValue = text;
         }
 
         [Fact]
@@ -78,7 +67,7 @@ namespace MILELIA.Tests
         {
             using (BaseManageFrm frm = Open<BaseManageFrm>())
             {
-                (Field(frm, "listBoxTypes") as ListBox).SelectedItem = "颜色";
+                Field<ListBox>(frm, "listBoxTypes").SelectedItem = "颜色";
                 Click(frm, "btnAdd_Click");
                 string name = Unique("红");
                 Type(frm, name);
@@ -153,12 +142,12 @@ namespace MILELIA.Tests
             string name = Unique("螺丝");
             using (ProductManageFrmEx frm = Open<ProductManageFrmEx>())
             {
-                DevExpress.XtraTreeList.TreeList tree = Field(frm, "treeList1") as DevExpress.XtraTreeList.TreeList;
+                DevExpress.XtraTreeList.TreeList tree = Field<DevExpress.XtraTreeList.TreeList>(frm, "treeList1");
                 tree.FocusedNode = tree.FindNodeByKeyID(cataID);
                 Click(frm, "btnAdd_Click");
                 Type(frm, name);
                 Click(frm, "btnSave_Click");
-                Assert.Equal(1, (Field(frm, "gridView1") as GridView).RowCount);
+                Assert.Equal(1, Field<GridView>(frm, "gridView1").RowCount);
             }
             ProductRow saved = BllManager.ProdBLL.GetProductInfosByTypeID(cataID).Rows.Cast<ProductRow>().Single();
             Assert.Equal(name, saved.ProdName);
@@ -185,10 +174,10 @@ namespace MILELIA.Tests
         {
             using (ProductManageFrmEx frm = Open<ProductManageFrmEx>())
             {
-                GridView view = Field(frm, "gridView1") as GridView;
+                GridView view = Field<GridView>(frm, "gridView1");
                 Assert.Equal(new[] { "DisplayOrHideProdColumnFrm" }, WithDialogs(() => Click(frm, "btnColumns_Click"), f =>
                 {
-                    (Field(f, "chk8") as CheckBox).Checked = false;
+                    Field<CheckBox>(f, "chk8").Checked = false;
                     f.Close();
                 }));
                 Assert.False(view.Columns["ProdSpec"].Visible);
@@ -203,7 +192,7 @@ namespace MILELIA.Tests
         {
             return f =>
             {
-                (Field(f, "textEdit1") as Control).Text = name;
+                Field<Control>(f, "textEdit1").Text = name;
                 Click(f, "simpleButton1_Click");
             };
         }
@@ -221,7 +210,7 @@ namespace MILELIA.Tests
                 WithDialogs(() => Click(frm, "btnDelete_Click"));
                 Assert.DoesNotContain(BllManager.ProdTypeBLL.GetProdCatalogs().Rows.Cast<ProductTypeRow>(), r => r.CataName == name);
                 string top = Unique("顶");
-                WithDialogs(() => Click(frm, "btnAdd_Click"), f => { ((DevExpress.XtraEditors.PopupContainerEdit)Field(f, "popupContainerEdit1")).EditValue = null; SaveCata(top)(f); });
+                WithDialogs(() => Click(frm, "btnAdd_Click"), f => { Field<DevExpress.XtraEditors.PopupContainerEdit>(f, "popupContainerEdit1").EditValue = null; SaveCata(top)(f); });
                 ProductTypeRow added = BllManager.ProdTypeBLL.GetProdCatalogs().Rows.Cast<ProductTypeRow>().Single(r => r.CataName == top);
                 Assert.Equal(Guid.Empty, added.ParentCataID);   // 没有父类：顶层分类
             }

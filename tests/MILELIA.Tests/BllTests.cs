@@ -5,6 +5,7 @@ using System.Linq;
 using BusinessLogicLayer;
 using DataEntity;
 using Xunit;
+using static MILELIA.Tests.FormCalls;
 
 namespace MILELIA.Tests
 {
@@ -15,7 +16,6 @@ namespace MILELIA.Tests
     {
         static BllTests() { _ = TestDb.Folder; }
 
-        private static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
         private static DataCollect.CustomerRow NewCustomer(DataCollect.CustomerDataTable table, string name, Guid typeID, int kind = 0)
         {

@@ -10,6 +10,7 @@ using MILELIA.subForm;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
+using static MILELIA.Tests.FormCalls;
 using static DataEntity.DataCollect;
 using static DataEntity.SysConfig;
 
@@ -25,34 +26,9 @@ namespace MILELIA.Tests
             _ = TestDb.Folder;
         }
 
-        private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        private static T Field<T>(object form, string name)
-            => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
-        private static void Call(object form, string handler)
-            => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
 
-        /// <summary>
-        /// 运行 act，其间弹出的消息框以 answer 关闭；返回它们的文字
-        /// </summary>
-        private static List<string> Answering(DialogResult answer, Action act)
-        {
-            List<string> texts = new List<string>();
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.DialogResult = answer;
-                }
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Dispose(); }
-            return texts;
-        }
 
         /// <summary>
         /// 写一个 Excel 文件：第一行是表头，之后每行 名称、电话、地区、分类
@@ -81,7 +57,7 @@ namespace MILELIA.Tests
         {
             using (ImportCustomerFrm frm = new ImportCustomerFrm(0))
             {
-                Call(frm, "ImportExcelFrm_Load");
+                Click(frm, "ImportExcelFrm_Load");
                 frm.GetType().GetField("workbook", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, WorkbookFactory.Create(path));
                 ComboBox sheets = Field<ComboBox>(frm, "cmbSheets");
                 sheets.Items.Add("客户");
@@ -90,7 +66,7 @@ namespace MILELIA.Tests
                 Field<ComboBox>(frm, "cmbCustPhone").SelectedItem = "B";
                 Field<ComboBox>(frm, "cmbCustArea").SelectedItem = "C";
                 Field<ComboBox>(frm, "cmbCustType").SelectedItem = "D";
-                return Answering(DialogResult.OK, () => Call(frm, "btnOk_Click"));
+                return Answering(() => Click(frm, "btnOk_Click"));
             }
         }
 
@@ -141,7 +117,7 @@ namespace MILELIA.Tests
                 DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
                 int handle = Enumerable.Range(0, view.RowCount).Single(i => ((CustomerRow)view.GetDataRow(i)).CustID == cust.CustID);
                 view.FocusedRowHandle = handle;
-                List<string> said = Answering(DialogResult.OK, () => Call(frm, "tsbDel_ItemClick"));
+                List<string> said = Answering(() => Click(frm, "tsbDel_ItemClick"));
 
                 Assert.Equal(new[] { "你要删除所选项目吗?" }, said);
                 Assert.DoesNotContain(Enumerable.Range(0, view.RowCount), i => ((CustomerRow)view.GetDataRow(i)).CustID == cust.CustID);

@@ -3,6 +3,7 @@ using System.Linq;
 using BusinessLogicLayer;
 using DataEntity;
 using Xunit;
+using static MILELIA.Tests.FormCalls;
 
 namespace MILELIA.Tests
 {
@@ -13,7 +14,6 @@ namespace MILELIA.Tests
     {
         static DataLayerTests() { _ = TestDb.Folder; }
 
-        private static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
         private static System.Collections.Generic.List<T> Rows<T>(System.Data.DataTable table) { return table.Rows.Cast<T>().ToList(); }
 

@@ -12,6 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using MILELIA.Common;
 using MILELIA.subForm;
 using Xunit;
+using static MILELIA.Tests.FormCalls;
 using static DataEntity.DataCollect;
 using static DataEntity.SysConfig;
 
@@ -33,29 +34,7 @@ namespace MILELIA.Tests
             SoftEnvironment.DelConfigs = null;   // 用数据库中的开单设置（别的测试可能换过）
         }
 
-        private static T Field<T>(object form, string name)
-            => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
-        /// <summary>
-        /// 像点击那样调用处理方法；其间弹出的消息框按“确定”关闭，返回它们的文字
-        /// </summary>
-        private static List<string> Click(object form, string handler)
-        {
-            List<string> texts = new List<string>();
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.DialogResult = DialogResult.OK;
-                }
-            };
-            timer.Start();
-            try { form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); }
-            finally { timer.Dispose(); }
-            return texts;
-        }
 
         /// <summary>新客户和一个售价 12.50、进价 8 的新产品</summary>
         private static (Guid cust, Guid prod) AddCustomerAndProduct()
@@ -109,7 +88,7 @@ namespace MILELIA.Tests
             {
                 Field<GridLookUpEdit>(frm, "custLookUpEditor").EditValue = cust;
                 SetLine(frm, 0, prod, quantity);
-                Assert.Empty(Click(frm, "tsbSave_Click"));
+                Assert.Empty(Answering(() => Click(frm, "tsbSave_Click")));
                 Assert.Equal(EditStatus.None, Field<MaterialsManageBase>(frm, "manager").CurrentStatus);
                 DeliveryRow saved = Saved(Current(frm).BillID);
                 Assert.Equal(cust, saved.CustID);
@@ -145,7 +124,7 @@ namespace MILELIA.Tests
             using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(DeliveryType.Delivery)))
             {
                 SetLine(frm, 0, prod, 1);
-                Assert.Equal(new[] { "还没有选择客户" }, Click(frm, "tsbSave_Click"));
+                Assert.Equal(new[] { "还没有选择客户" }, Answering(() => Click(frm, "tsbSave_Click")));
                 Assert.Null(Saved(Current(frm).BillID));
                 Assert.Equal(EditStatus.AddNew, Field<MaterialsManageBase>(frm, "manager").CurrentStatus);
             }
@@ -159,7 +138,7 @@ namespace MILELIA.Tests
             {
                 Field<GridLookUpEdit>(frm, "custLookUpEditor").EditValue = cust;
                 SetLine(frm, 0, null, 5);
-                Assert.Equal(new[] { "产品名称不能为空" }, Click(frm, "tsbSave_Click"));
+                Assert.Equal(new[] { "产品名称不能为空" }, Answering(() => Click(frm, "tsbSave_Click")));
                 Assert.Null(Saved(Current(frm).BillID));
             }
         }
@@ -171,9 +150,9 @@ namespace MILELIA.Tests
             using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(note.BillID, 1, DeliveryType.Delivery)))
             {
                 Assert.Equal(note.BillID, Current(frm).BillID);
-                Assert.Empty(Click(frm, "tsbCanceled_Click"));
+                Assert.Empty(Answering(() => Click(frm, "tsbCanceled_Click")));
                 Assert.Equal(BllStatus.Canceled, Saved(note.BillID).BillStatus);
-                Assert.Single(Click(frm, "tsbModify_Click"));
+                Assert.Single(Answering(() => Click(frm, "tsbModify_Click")));
                 Assert.NotEqual(EditStatus.Editing, Field<MaterialsManageBase>(frm, "manager").CurrentStatus);
             }
         }
@@ -190,9 +169,9 @@ namespace MILELIA.Tests
             {
                 using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(DeliveryType.Delivery)))
                 {
-                    Assert.Empty(Click(frm, "tsbCancel_Click"));
+                    Assert.Empty(Answering(() => Click(frm, "tsbCancel_Click")));
                     Assert.Null(Field<BindingSource>(frm, "delBindingSource").Current);
-                    Assert.Empty(Click(frm, "tsbAdd_ButtonClick"));
+                    Assert.Empty(Answering(() => Click(frm, "tsbAdd_ButtonClick")));
                     DeliveryDetailDataTable lines = (DeliveryDetailDataTable)Field<BindingSource>(frm, "delDetailBindingSource").DataSource;
                     Assert.Equal(6, lines.Count);
                     Assert.All(lines.Rows.Cast<DeliveryDetailRow>(), line => Assert.Equal(Current(frm).BillID, line.BillID));
@@ -225,7 +204,7 @@ namespace MILELIA.Tests
                 }
                 view.SetRowCellValue(0, Field<GridColumn>(frm, "colUnitPrice"), 5m);
                 SetLine(frm, 0, null, 2);
-                Assert.Empty(Click(frm, "tsbSave_Click"));
+                Assert.Empty(Answering(() => Click(frm, "tsbSave_Click")));
                 ProductRow prod = BllManager.ProdBLL.GetProductInfos().Rows.Cast<ProductRow>().Single(p => !p.IsProdNONull() && p.ProdNO == code);
                 Assert.Equal(name, prod.ProdName);
                 Assert.Equal(prod.ProdID, BllManager.DelDetailBLL.GetDeliveryDetailsByDeliveryID(Current(frm).BillID).Rows.Cast<DeliveryDetailRow>().Single().ProdID);

@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using MILELIA.Common;
 using MILELIA.subForm;
 using Xunit;
+using static MILELIA.Tests.FormCalls;
 using static DataEntity.DataCollect;
 using static DataEntity.SysConfig;
 
@@ -24,29 +25,7 @@ namespace MILELIA.Tests
             SoftEnvironment.CurrentUser = (UsersRow)SysConfigManager.UsersBLL.GetUsers().Rows[0];
         }
 
-        private static T Field<T>(object form, string name)
-            => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
-        /// <summary>
-        /// 像点击那样调用处理方法；其间弹出的消息框按“确定”关闭，返回它们的文字
-        /// </summary>
-        private static List<string> Click(object form, string handler)
-        {
-            List<string> texts = new List<string>();
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.DialogResult = DialogResult.OK;
-                }
-            };
-            timer.Start();
-            try { form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }); }
-            finally { timer.Dispose(); }
-            return texts;
-        }
 
         private static DeliveryRow AddNote(string status, DateTime date)
         {
@@ -81,7 +60,7 @@ namespace MILELIA.Tests
                 // 开单设置的默认列表天数（种子数据为 6：本月）
                 Assert.Equal("本月", Field<DevExpress.XtraEditors.DropDownButton>(frm, "dropDownButton1").Text);
                 Field<DevExpress.XtraEditors.ComboBoxEdit>(frm, "cmbBillStatus").SelectedIndex = 2;
-                Click(frm, "btnSearch_Click");
+                Answering(() => Click(frm, "btnSearch_Click"));
 
                 Assert.NotEqual(-1, Handle(view, canceledNow));
                 Assert.Equal(-1, Handle(view, normalNow));
@@ -102,7 +81,7 @@ namespace MILELIA.Tests
                 view.SetRowCellValue(Handle(view, normal), view.Columns["Checked"], true);
                 view.SetRowCellValue(Handle(view, canceled), view.Columns["Checked"], true);
 
-                List<string> said = Click(frm, "btnReturn_Click");
+                List<string> said = Answering(() => Click(frm, "btnReturn_Click"));
 
                 Assert.Equal(new[] { "签回了1张单据。\r\n单号为“" + canceled.BillNO + "”的单据已作废，不能签回！" }, said);
                 Assert.Equal(-1, Handle(view, normal));

@@ -7,6 +7,7 @@ using BusinessLogicLayer;
 using DevExpress.XtraBars;
 using MILELIA.Common;
 using Xunit;
+using static MILELIA.Tests.FormCalls;
 using static DataEntity.SysConfig;
 
 namespace MILELIA.Tests
@@ -20,7 +21,6 @@ namespace MILELIA.Tests
 
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
-        private static T Field<T>(object owner, string name) { return (T)owner.GetType().GetField(name, Private).GetValue(owner); }
 
         private static UsersRow User(string name) { return (UsersRow)SysConfigManager.UsersBLL.GetUserByName(name).Rows[0]; }
 

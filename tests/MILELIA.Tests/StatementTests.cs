@@ -10,6 +10,7 @@ using MILELIA.Common;
 using MILELIA.subForm;
 using NPOI.HSSF.UserModel;
 using Xunit;
+using static MILELIA.Tests.FormCalls;
 using static DataEntity.DataCollect;
 using static DataEntity.SysConfig;
 
@@ -26,11 +27,7 @@ namespace MILELIA.Tests
             SoftEnvironment.CurrentUser = (UsersRow)SysConfigManager.UsersBLL.GetUsers().Rows[0];
         }
 
-        private static T Field<T>(object form, string name)
-            => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
-        private static void Call(object form, string handler)
-            => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
 
         /// <summary>
         /// 调用处理方法，其间弹出的模式窗口交给 answer 应答后关闭，返回它们的标题
@@ -182,10 +179,10 @@ namespace MILELIA.Tests
                 {
                     var editor = Field<DevExpress.XtraEditors.BaseEdit>(frm, pick.Editor);
                     editor.EditValue = pick.Value;
-                    Call(frm, "btnFilter_Click");
+                    Click(frm, "btnFilter_Click");
                     Assert.Equal(new[] { marked.BillNO }, Shown(view).Select(r => r.BillNO));
                     editor.EditValue = editor is DevExpress.XtraEditors.LookUpEditBase ? "不限" : "";
-                    Call(frm, "btnFilter_Click");
+                    Click(frm, "btnFilter_Click");
                     Assert.Equal(2, view.RowCount);
                 }
             }
@@ -225,9 +222,9 @@ namespace MILELIA.Tests
                 Action<Form> answer = f => tabs.AddRange(f.Controls.OfType<TabControl>().SelectMany(t => t.TabPages.Cast<TabPage>()).Select(p => p.Text));
                 List<string> shown = Answering(() =>
                 {
-                    Call(frm, "tsbBaseStyle_ItemClick");
-                    Call(frm, "tsbProfession1_ItemClick");
-                    Call(frm, "tsbProfession2_ItemClick");
+                    Click(frm, "tsbBaseStyle_ItemClick");
+                    Click(frm, "tsbProfession1_ItemClick");
+                    Click(frm, "tsbProfession2_ItemClick");
                 }, answer);
 
                 Assert.Equal(new[] { "报表预览 - 对账单（基本型）.frx", "报表预览 - 对账单（专业型1）.frx", "报表预览 - 对账单（专业型2）.frx" }, shown);
@@ -246,7 +243,7 @@ namespace MILELIA.Tests
             string file = Path.Combine(TestDb.Folder, "对账单" + Guid.NewGuid().ToString("N") + ".xls");
             using (StatementFrm frm = OpenFor(cust, "本月"))
             {
-                Answering(() => Call(frm, "tsbExport_ItemClick"), f =>
+                Answering(() => Click(frm, "tsbExport_ItemClick"), f =>
                 {
                     f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = file;
                     ((Button)f.AcceptButton).PerformClick();
@@ -275,11 +272,11 @@ namespace MILELIA.Tests
                 {
                     frm.LoadData();
                     frm.Show();
-                    Answering(() => Call(frm, "tsbDisplayHideColumn_ItemClick"), f =>
+                    Answering(() => Click(frm, "tsbDisplayHideColumn_ItemClick"), f =>
                     {
                         Field<CheckBox>(f, "chkProdName").Checked = false;
                         Field<CheckBox>(f, "chkNote").Checked = true;
-                        Call(f, "btnOk_Click");
+                        Click(f, "btnOk_Click");
                     });
                     Assert.False(Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colProdName").Visible);
                     frm.Close();

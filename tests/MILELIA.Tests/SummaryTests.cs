@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using MILELIA.Common;
 using MILELIA.subForm;
 using Xunit;
+using static MILELIA.Tests.FormCalls;
 using static DataEntity.DataCollect;
 using static DataEntity.SysConfig;
 
@@ -22,7 +23,6 @@ namespace MILELIA.Tests
     {
         static SummaryTests() { _ = TestDb.Folder; }
 
-        private static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
         private static CustomerRow NewCustomer()
         {
@@ -94,15 +94,7 @@ namespace MILELIA.Tests
             return frm;
         }
 
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)typeof(SummaryFrm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
-        private static void Click(Form form, string handler)
-        {
-            typeof(SummaryFrm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
 
         /// <summary>
         /// 选择期间和筛选值后查询

@@ -11,6 +11,7 @@ using DevExpress.XtraGrid;
 using MILELIA.Common;
 using MILELIA.subForm;
 using Xunit;
+using static MILELIA.Tests.FormCalls;
 using static DataEntity.DataCollect;
 using static DataEntity.SysConfig;
 
@@ -23,28 +24,17 @@ namespace MILELIA.Tests
     {
         static SystemFormsTests() { _ = TestDb.Folder; }
 
-        private static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
         /// <summary>
         /// 调用窗体的私有方法；其间弹出的消息框都按“确定”关闭
         /// </summary>
         private static object Call(Form form, string method, params object[] args)
         {
-            return AnsweringBoxes(() => form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args));
+            object result = null;
+            Answering(() => result = Invoke(form, method, args));
+            return result;
         }
 
-        private static object AnsweringBoxes(Func<object> action)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    box.DialogResult = DialogResult.OK;
-            };
-            timer.Start();
-            try { return action(); }
-            finally { timer.Dispose(); }
-        }
 
         /// <summary>
         /// 像点击那样调用窗体的处理方法
@@ -53,10 +43,6 @@ namespace MILELIA.Tests
 
         private static T Find<T>(Form form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
 
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
         private static Guid AddEmployee(string name)
         {
@@ -261,7 +247,7 @@ namespace MILELIA.Tests
             }
             finally
             {
-                AnsweringBoxes(() => { frm.Close(); return null; });
+                Answering(frm.Close);
             }
         }
 
@@ -283,7 +269,7 @@ namespace MILELIA.Tests
             }
             finally
             {
-                AnsweringBoxes(() => { frm.Close(); return null; });
+                Answering(frm.Close);
             }
         }
     }
