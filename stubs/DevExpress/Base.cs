@@ -410,7 +410,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>带下拉窗口的编辑器：Combo 按钮或 ShowPopup 打开 GetPopupControl 给出的控件。</summary>
-    public class PopupBaseEdit : TextEdit
+    public class PopupBaseEdit : TextEdit, IMessageFilter
     {
         static readonly System.Reflection.PropertyInfo keyboardActive = typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
         ToolStripDropDown dropDown;
@@ -440,6 +440,7 @@ namespace DevExpress.XtraEditors
                 dropDown.Closed += (s, e) =>
                 {
                     keyboardActive?.SetValue(dropDown, false);   // Mono 不为无主的下拉窗口释放键盘捕获，按键会一直送往它（释放后即出错）
+                    Application.RemoveMessageFilter(this);
                     if (FindForm() is Form f) f.BeginInvoke(new Action(() => { Control a = f; while (a is ContainerControl cc && cc.ActiveControl != null) a = cc.ActiveControl; a.Focus(); }));   // 关闭后焦点重新落到窗体当前的控件上
                     foreach (ToolStripControlHost h in dropDown.Items) { var c = h.Control; GC.SuppressFinalize(h); c.Parent = null; if (!KeepPopupControl) BeginInvoke((Action)c.Dispose); }   // 调用者的控件还给调用者
                     dropDown.Items.Clear();
@@ -451,9 +452,20 @@ namespace DevExpress.XtraEditors
             dropDown.Show(this, new Point(0, Height));
             host.Size = new Size(Math.Max(Width, c.Width), c.Height);   // 控件取了下拉窗口的字体后大小会变（如月历）
             keyboardActive?.SetValue(dropDown, false);   // 按键交给下拉窗口里有焦点的控件
+            Application.AddMessageFilter(this);   // 没有键盘捕获时 Mono 不再为外面的点击关闭下拉窗口，由此处关闭
             c.Focus();
             Popup?.Invoke(this, EventArgs.Empty);
             Properties.RaisePopup(this);
+        }
+
+        /// <summary>下拉窗口打开时：在它和编辑器以外按下鼠标，或按 Esc，不选取而关闭。</summary>
+        bool IMessageFilter.PreFilterMessage(ref Message m)
+        {
+            bool esc = m.Msg == 0x100 && (Keys)(int)m.WParam == Keys.Escape;   // WM_KEYDOWN
+            if (!esc && m.Msg != 0x201 && m.Msg != 0x204 && m.Msg != 0x207 || !IsPopupOpen) return false;   // WM_LBUTTONDOWN、WM_RBUTTONDOWN、WM_MBUTTONDOWN
+            if (!esc) for (var c = Control.FromChildHandle(m.HWnd); c != null; c = c.Parent) if (c == dropDown || c == this) return false;
+            ClosePopup(PopupCloseMode.Cancel);
+            return esc;
         }
 
         public void ClosePopup() => ClosePopup(PopupCloseMode.Normal);

@@ -186,7 +186,7 @@ namespace DevExpress.XtraEditors
             list.Height = Math.Min(Math.Max(Properties.Items.Count, 1), 12) * (TextRenderer.MeasureText("按", list.Font).Height + 4) + 4;
             list.SelectedIndex = SelectedIndex;
             list.MouseClick += (s, e) => Pick(list);
-            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) Pick(list); else if (e.KeyCode == Keys.Escape) ClosePopup(PopupCloseMode.Cancel); };
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) Pick(list); };
             return list;
         }
 

@@ -158,6 +158,24 @@ namespace MILELIA.Tests
         }
 
         [Fact]
+        public void F2InTheLinesGridPrintsTheNote()
+        {
+            DeliveryRow note = SaveNote(DeliveryType.Delivery, 1);
+            using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(note.BillID, 1, DeliveryType.Delivery)))
+            {
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl1").Controls.OfType<DataGridView>().Single();
+                Message key = Message.Create(grid.Handle, 0x100, (IntPtr)Keys.F2, IntPtr.Zero);   // 如消息循环那样：先预处理，未处理的再交给窗口过程
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<SelectTemplateFrm>().ToList()) { System.IO.File.WriteAllText("/tmp/st.txt", Environment.StackTrace); f.DialogResult = DialogResult.OK; } };   // 选择模板后按“打印”
+                timer.Start();
+                if (grid.PreProcessControlMessage(ref key) != PreProcessControlState.MessageProcessed)
+                    Invoke(grid, "WndProc", key);
+                timer.Dispose();
+                Assert.True(Saved(note.BillID).IsPrinted);
+            }
+        }
+
+        [Fact]
         public void CancelThenAddOnAnEmptyDatabaseGivesANoteWithLines()
         {
             BllManager.DelBLL.GetDeliveries();   // 测试库已建好

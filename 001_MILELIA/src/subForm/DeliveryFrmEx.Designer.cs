@@ -369,6 +369,7 @@ namespace MILELIA.subForm
             StartPosition = FormStartPosition.CenterScreen;
             Text = "管理送货单";
             Load += DeliveryFrmEx_Load;
+            Shown += (s, e) => toolStrip1.PerformLayout();   // Mono 首次排布工具栏时，移出溢出菜单的按钮留在菜单里的位置（画在“新增”上）
             FormClosing += DeliveryFrmEx_FormClosing;
             ResumeLayout(false);
             PerformLayout();

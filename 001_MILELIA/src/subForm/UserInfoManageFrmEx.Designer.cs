@@ -192,6 +192,8 @@ namespace MILELIA.subForm
             // 
             this.lookUpEmp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lookUpEmp.Name = "lookUpEmp";
+            this.lookUpEmp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lookUpEmp.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("EmpName", "雇员")});
             this.lookUpEmp.Properties.DisplayMember = "EmpName";
