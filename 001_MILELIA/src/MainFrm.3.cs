@@ -131,7 +131,7 @@ namespace MILELIA
                 return;
             }
             if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Process.Start("xdg-open", address);   // Mono 的 Process.Start(网址或文件) 不会调用 xdg-open
+                Process.Start("xdg-open", "\"" + address + "\"");   // Mono 的 Process.Start(网址或文件) 不会调用 xdg-open；地址整个作一个参数
             else
                 Process.Start(address);
         }

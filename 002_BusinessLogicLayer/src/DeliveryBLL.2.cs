@@ -185,11 +185,7 @@ namespace BusinessLogicLayer
 
         private bool SaveStatus(DeliveryRow del, bool save)
         {
-            if (save)
-            {
-                Update(del);
-            }
-            return true;
+            return !save || Update(del);
         }
     }
 }

@@ -158,6 +158,44 @@ namespace MILELIA.Tests
         }
 
         [Fact]
+        public void AProductMadeFromACodeDoesNotTakeTheNameTypedOnAnotherLine()
+        {
+            string name = Unique("石子"), code = Unique("P");
+            using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(DeliveryType.Delivery)))
+            {
+                GridView view = Field<GridView>(frm, "gridView1");
+                foreach (var (row, column, text) in new[] { (0, "colProdID", name), (1, "colProdNO", code) })
+                {
+                    view.FocusedRowHandle = row;
+                    view.FocusedColumn = Field<GridColumn>(frm, column);
+                    view.ShowEditor();
+                    ((TextEdit)view.ActiveEditor).Text = text;
+                    view.CloseEditor();
+                }
+                ProductDataTable prods = (ProductDataTable)Field<BindingSource>(frm, "prodBindingSource").DataSource;
+                ProductRow made = prods.Rows.Cast<ProductRow>().Single(p => !p.IsProdNONull() && p.ProdNO == code);
+                Assert.NotEqual(name, made.ProdName);
+            }
+        }
+
+        [Fact]
+        public void AnOperatorWithNoEmployeeSavesANote()
+        {
+            UsersRow admin = SoftEnvironment.CurrentUser;
+            UsersDataTable users = new UsersDataTable();
+            UsersRow clerk = (UsersRow)users.NewRow();
+            clerk.ItemArray = admin.ItemArray;
+            clerk["EmpID"] = DBNull.Value;
+            users.Rows.Add(clerk);
+            SoftEnvironment.CurrentUser = clerk;
+            try
+            {
+                Assert.True(SaveNote(DeliveryType.Delivery, 1).IsNull("BillMakerEmpID"));
+            }
+            finally { SoftEnvironment.CurrentUser = admin; }
+        }
+
+        [Fact]
         public void F2InTheLinesGridPrintsTheNote()
         {
             DeliveryRow note = SaveNote(DeliveryType.Delivery, 1);

@@ -69,6 +69,36 @@ namespace MILELIA.Tests
         }
 
         [Fact]
+        public void AReturnNoteViewedFromTheListKeepsTheMarkSetAfterwards()
+        {
+            DeliveryRow note = AddNote(BllStatus.Normal, DateTime.Today);
+            CustomerDataTable custs = BllManager.CustBLL.GetCustomers();
+            CustomerRow cust = custs.NewCustomerRow();
+            cust.CustID = note.CustID = Guid.NewGuid();
+            cust.CustName = Unique("客户");
+            custs.Rows.Add(cust);
+            BllManager.CustBLL.Update(custs);
+            note.DelType = 1;
+            note.EntireAmount = -10m;
+            BllManager.DelBLL.Update(note);
+            using (DelListFrmOld frm = new DelListFrmOld())
+            {
+                frm.LoadData();
+                frm.Show();
+                GridView view = Field<GridView>(frm, "gridView1");
+                view.FocusedRowHandle = Handle(view, note);
+                Timer timer = new Timer { Interval = 300 };
+                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<DeliveryFrmEx>().Where(f => f.Visible).ToList()) f.DialogResult = DialogResult.Cancel; };   // 看过后关闭
+                timer.Start();
+                Click(frm, "tsmLook_Click");
+                timer.Dispose();
+                view.FocusedRowHandle = Handle(view, note);
+                Assert.Empty(Answering(() => Click(frm, "tsbReturn_ItemClick")));
+                Assert.True(((DeliveryRow)BllManager.DelBLL.GetBillByBillNO(note.BillNO).Rows[0]).IsReturned);
+            }
+        }
+
+        [Fact]
         public void BatchReturnSignsBackTheTickedNotesAndShowsTheRefusal()
         {
             DeliveryRow normal = AddNote(BllStatus.Normal, DateTime.Today);

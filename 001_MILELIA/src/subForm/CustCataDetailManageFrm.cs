@@ -177,6 +177,7 @@ namespace MILELIA.subForm
             {
                 this.popupContainerEdit1.EditValue = this.parentID;
             }
+            this.popupContainerEdit1.Refresh();
             this.isLoad = true;
         }
 

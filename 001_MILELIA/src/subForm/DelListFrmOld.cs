@@ -1681,6 +1681,7 @@ namespace MILELIA.subForm
                 // the default values during loading does not trigger a search.
                 this.lkCustName2.EditValueChanged += new System.EventHandler(this.lkCustName2_EditValueChanged);
                 this.cmbPaymentStatus.SelectedIndexChanged += new System.EventHandler(this.cmbPaymentStatus_SelectedIndexChanged);
+                this.cmbReturnStatus.SelectedIndexChanged += new System.EventHandler(this.cmbReturnStatus_SelectedIndexChanged);
                 colCustNumber2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 colCustNumber2.DisplayFormat.FormatString = "g";
                 colCustNumber2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;

@@ -99,7 +99,8 @@ namespace MILELIA.subForm
             if (SoftEnvironment.CurrentUser != null)
             {
                 delRow.UserID = SoftEnvironment.CurrentUser.UserID;
-                delRow.BillMakerEmpID = SoftEnvironment.CurrentUser.EmpID;
+                if (!SoftEnvironment.CurrentUser.IsEmpIDNull())
+                    delRow.BillMakerEmpID = SoftEnvironment.CurrentUser.EmpID;
             }
             // EndEdit commits the totals and user fields above into the row before it is handed on
             // for validation and saving.

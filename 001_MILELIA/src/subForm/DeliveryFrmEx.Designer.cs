@@ -371,6 +371,7 @@ namespace MILELIA.subForm
             Load += DeliveryFrmEx_Load;
             Shown += (s, e) => toolStrip1.PerformLayout();   // Mono 首次排布工具栏时，移出溢出菜单的按钮留在菜单里的位置（画在“新增”上）
             FormClosing += DeliveryFrmEx_FormClosing;
+            FormClosed += (s, e) => { if (manager.CurrentStatus == EditStatus.None) delBindingSource.CancelEdit(); };   // 只看过的单据不留在编辑中：列表交来的表之后还要保存签回、打印等标记
             ResumeLayout(false);
             PerformLayout();
         }

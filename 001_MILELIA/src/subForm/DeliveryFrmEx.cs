@@ -368,8 +368,8 @@ namespace MILELIA.subForm
             prod.ProdID = Guid.NewGuid();
             prod.ProdName = newProdName;
             prod.ProdABC = SoftEnvironment.GetChinaCapital(newProdName);
-            // A product number left in newProdNO is used once, then cleared below. Otherwise
-            // CurrentProdNo supplies it.
+            // A product name or number left in newProdName/newProdNO is used once, then cleared
+            // below. Otherwise CurrentProdNo supplies the number.
             if (newProdNO != "")
             {
                 prod.ProdNO = newProdNO;
@@ -380,6 +380,7 @@ namespace MILELIA.subForm
             }
             prod.ProdTypeID = Guid.Empty;
             newProdNO = "";
+            newProdName = "";
             newRow.EndEdit();
 
             e.NewObject = newRow;
