@@ -462,7 +462,8 @@ namespace DevExpress.XtraEditors
         bool IMessageFilter.PreFilterMessage(ref Message m)
         {
             bool esc = m.Msg == 0x100 && (Keys)(int)m.WParam == Keys.Escape;   // WM_KEYDOWN
-            if (!esc && m.Msg != 0x201 && m.Msg != 0x204 && m.Msg != 0x207 || !IsPopupOpen) return false;   // WM_LBUTTONDOWN、WM_RBUTTONDOWN、WM_MBUTTONDOWN
+            bool press = m.Msg == 0x201 || m.Msg == 0x204 || m.Msg == 0x207;   // WM_LBUTTONDOWN、WM_RBUTTONDOWN、WM_MBUTTONDOWN
+            if (!IsPopupOpen || !esc && !press) return false;
             if (!esc) for (var c = Control.FromChildHandle(m.HWnd); c != null; c = c.Parent) if (c == dropDown || c == this) return false;
             ClosePopup(PopupCloseMode.Cancel);
             return esc;

@@ -203,12 +203,11 @@ namespace MILELIA.Tests
             {
                 DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(frm, "gridControl1").Controls.OfType<DataGridView>().Single();
                 Message key = Message.Create(grid.Handle, 0x100, (IntPtr)Keys.F2, IntPtr.Zero);   // 如消息循环那样：先预处理，未处理的再交给窗口过程
-                Timer timer = new Timer { Interval = 200 };
-                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<SelectTemplateFrm>().ToList()) { System.IO.File.WriteAllText("/tmp/st.txt", Environment.StackTrace); f.DialogResult = DialogResult.OK; } };   // 选择模板后按“打印”
-                timer.Start();
-                if (grid.PreProcessControlMessage(ref key) != PreProcessControlState.MessageProcessed)
-                    Invoke(grid, "WndProc", key);
-                timer.Dispose();
+                Assert.Equal(new[] { "SelectTemplateFrm" }, WithDialogs(() =>   // 选择模板后按“打印”
+                {
+                    if (grid.PreProcessControlMessage(ref key) != PreProcessControlState.MessageProcessed)
+                        Invoke(grid, "WndProc", key);
+                }));
                 Assert.True(Saved(note.BillID).IsPrinted);
             }
         }

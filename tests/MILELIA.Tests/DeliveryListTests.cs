@@ -87,11 +87,7 @@ namespace MILELIA.Tests
                 frm.Show();
                 GridView view = Field<GridView>(frm, "gridView1");
                 view.FocusedRowHandle = Handle(view, note);
-                Timer timer = new Timer { Interval = 300 };
-                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<DeliveryFrmEx>().Where(f => f.Visible).ToList()) f.DialogResult = DialogResult.Cancel; };   // 看过后关闭
-                timer.Start();
-                Click(frm, "tsmLook_Click");
-                timer.Dispose();
+                Assert.Equal(new[] { "DeliveryFrmEx" }, WithDialogs(() => Click(frm, "tsmLook_Click"), f => f.DialogResult = DialogResult.Cancel));   // 看过后关闭
                 view.FocusedRowHandle = Handle(view, note);
                 Assert.Empty(Answering(() => Click(frm, "tsbReturn_ItemClick")));
                 Assert.True(((DeliveryRow)BllManager.DelBLL.GetBillByBillNO(note.BillNO).Rows[0]).IsReturned);

@@ -56,5 +56,29 @@ namespace MILELIA.Tests
             finally { timer.Dispose(); }
             return texts;
         }
+
+        /// <summary>
+        /// 执行 action，其间弹出的每个模态窗口交给 answer（消息框默认按“确定”）；返回弹出过的窗口的类型名
+        /// </summary>
+        public static List<string> WithDialogs(Action action, Action<Form> answer = null)
+        {
+            List<string> seen = new List<string>();
+            HashSet<Form> done = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !done.Contains(f)).ToList())
+                {
+                    done.Add(f);
+                    seen.Add(f.GetType().Name);
+                    if (answer != null && !f.GetType().Name.StartsWith("MessageBox")) answer(f);
+                    else f.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return seen;
+        }
     }
 }
