@@ -392,12 +392,12 @@ namespace MILELIA
                     // can be selected and removed in one call, and then switched back off.
                     this.gridView1.OptionsSelection.MultiSelect = true;
                     this.gridView1.ClearSelection();
-                    // Loop index i is used directly as a row handle here, unlike the loop above
-                    // that maps visible indexes to handles.
+                    // Visible indexes are mapped to row handles, as in the loop above.
                     for (int i = 0; i < this.gridView1.RowCount; i++)
                     {
-                        if (this.gridView1.GetRowCellValue(i, colProdID) == null || DBNull.Value.Equals(this.gridView1.GetRowCellValue(i, colProdID)))
-                            this.gridView1.SelectRow(i);
+                        int rowHandle = this.gridView1.GetVisibleRowHandle(i);
+                        if (this.gridView1.GetRowCellValue(rowHandle, colProdID) == null || DBNull.Value.Equals(this.gridView1.GetRowCellValue(rowHandle, colProdID)))
+                            this.gridView1.SelectRow(rowHandle);
                     }
                     this.gridView1.DeleteSelectedRows();
                     this.gridView1.OptionsSelection.MultiSelect = false;

@@ -212,6 +212,7 @@ namespace MILELIA
         {
             loadFrm.ShowDialog();
             frm = loadFrm.Frm;
+            loadFrm.Dispose();
             frm.ShowDialog();
             frm.Dispose();
         }

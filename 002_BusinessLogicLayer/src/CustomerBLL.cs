@@ -59,16 +59,21 @@ namespace BusinessLogicLayer
         }
 
         /// <summary>
-        /// Saving a customer writes only the customer table. Price rows are not updated along with
-        /// it.
+        /// Saving a customer writes the customer table; a deleted customer takes its price rows
+        /// with it.
         /// </summary>
         protected override int InternalUpdate(DataRow row)
         {
+            if (row.RowState == DataRowState.Deleted)
+                DeleteCustPriceByCustID((Guid)row["CustID", DataRowVersion.Original]);
             return Ada.Update(row);
         }
 
         protected override int InternalUpdate(DataRow[] rows)
         {
+            foreach (DataRow row in rows)
+                if (row.RowState == DataRowState.Deleted)
+                    DeleteCustPriceByCustID((Guid)row["CustID", DataRowVersion.Original]);
             return Ada.Update(rows);
         }
     }

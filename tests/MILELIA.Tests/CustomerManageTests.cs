@@ -109,6 +109,13 @@ namespace MILELIA.Tests
             cust.CustTypeID = Guid.Empty;
             table.Rows.Add(cust);
             BllManager.CustBLL.Update(table);
+            CustomerPriceDataTable prices = new CustomerPriceDataTable();
+            CustomerPriceRow price = (CustomerPriceRow)prices.NewRow();
+            price.CustID = cust.CustID;
+            price.ProdID = Guid.NewGuid();
+            price.UnitPrice = 3m;
+            prices.Rows.Add(price);
+            BllManager.CustPriceBLL.Update(prices);
             SoftEnvironment.CurrentUser = (UsersRow)SysConfigManager.UsersBLL.GetUsers().Rows[0];
 
             using (CustomerManageFrmEx frm = new CustomerManageFrmEx(0))
@@ -122,7 +129,31 @@ namespace MILELIA.Tests
                 Assert.Equal(new[] { "你要删除所选项目吗?" }, said);
                 Assert.DoesNotContain(Enumerable.Range(0, view.RowCount), i => ((CustomerRow)view.GetDataRow(i)).CustID == cust.CustID);
                 Assert.Null(BllManager.CustBLL.GetCustomers().FindByCustID(cust.CustID));
+                Assert.Equal(0, BllManager.CustPriceBLL.GetCustomerPriceByCustID(cust.CustID).Rows.Count);   // 它的价格随之删除
             }
+        }
+
+        [Fact]
+        public void AnOperatorWithoutTheAddRightCannotImport()
+        {
+            UsersRow admin = (UsersRow)SysConfigManager.UsersBLL.GetUsers().Rows[0];
+            UsersDataTable users = new UsersDataTable();
+            UsersRow clerk = (UsersRow)users.NewRow();
+            clerk.ItemArray = admin.ItemArray;
+            clerk.UserID = Guid.NewGuid();   // 没有任何权限
+            users.Rows.Add(clerk);
+            SoftEnvironment.CurrentUser = clerk;
+            try
+            {
+                foreach (int kind in new[] { 0, 1 })   // 客户、供应商
+                    using (CustomerManageFrmEx frm = new CustomerManageFrmEx(kind))
+                    {
+                        frm.Show();
+                        Assert.False(Field<DevExpress.XtraBars.BarButtonItem>(frm, "tsbImport").Enabled);
+                        Assert.False(Field<ToolStripMenuItem>(frm, "tsmImport").Enabled);
+                    }
+            }
+            finally { SoftEnvironment.CurrentUser = admin; }
         }
     }
 }

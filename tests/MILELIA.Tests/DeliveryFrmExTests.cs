@@ -213,6 +213,50 @@ namespace MILELIA.Tests
         }
 
         [Fact]
+        public void AReturnNoteOfNoAmountOpensItselfAndNotTheFirstReturn()
+        {
+            SaveNote(DeliveryType.Return, 1);
+            DeliveryRow note = SaveNote(DeliveryType.Return, 2);
+            note.EntireAmount = 0m;   // 如单价为 0 的退货
+            BllManager.DelBLL.Update(note);
+            using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(note.BillID, 1, DeliveryType.Return)))
+                Assert.Equal(note.BillID, Current(frm).BillID);
+        }
+
+        [Fact]
+        public void ClearingTheUnitOnALineKeepsItOnTheProductOfOtherNotes()
+        {
+            var (cust, prod) = AddCustomerAndProduct();
+            ProductDataTable prods = BllManager.ProdBLL.GetProductInfos();
+            Guid unit = Guid.NewGuid();
+            prods.FindByProdID(prod).ProdUnit = unit;
+            BllManager.ProdBLL.Update(prods);
+            using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(DeliveryType.Delivery)))
+            {
+                Field<GridLookUpEdit>(frm, "custLookUpEditor").EditValue = cust;
+                SetLine(frm, 0, prod, 1);
+                Field<GridView>(frm, "gridView1").SetRowCellValue(0, Field<GridColumn>(frm, "colProdUnit"), DBNull.Value);
+                Assert.Empty(Answering(() => Click(frm, "tsbSave_Click")));
+                DeliveryDetailRow line = BllManager.DelDetailBLL.GetDeliveryDetailsByDeliveryID(Current(frm).BillID).Rows.Cast<DeliveryDetailRow>().Single();
+                ProductDataTable saved = BllManager.ProdBLL.GetProductInfos();
+                Assert.Equal(unit, saved.FindByProdID(prod).ProdUnit);
+                Assert.NotEqual(prod, line.ProdID);
+                Assert.True(saved.FindByProdID(line.ProdID).IsProdUnitNull());
+            }
+        }
+
+        [Fact]
+        public void EnterInTheRemarkWithTheProductNameHiddenGoesOn()
+        {
+            SoftEnvironment.DelConfig.DisplayProdName = false;   // 开单设置中不显示产品名称
+            using (DeliveryFrmEx frm = Open(new DeliveryFrmEx(DeliveryType.Delivery)))
+            {
+                Field<TextBox>(frm, "txtDelNote").Focus();
+                Assert.True((bool)Invoke(frm, "ProcessDialogKey", Keys.Return));
+            }
+        }
+
+        [Fact]
         public void CancelThenAddOnAnEmptyDatabaseGivesANoteWithLines()
         {
             BllManager.DelBLL.GetDeliveries();   // 测试库已建好

@@ -116,5 +116,40 @@ namespace MILELIA.Tests
                 Assert.False(((DeliveryRow)BllManager.DelBLL.GetBillByBillNO(canceled.BillNO).Rows[0]).IsReturned);
             }
         }
+
+        [Fact]
+        public void BatchActionsReachEveryNoteOfAListFilteredByTheirStatus()
+        {
+            CustomerDataTable custs = BllManager.CustBLL.GetCustomers();
+            CustomerRow cust = custs.NewCustomerRow();
+            cust.CustID = Guid.NewGuid();
+            cust.CustName = Unique("客户");
+            custs.Rows.Add(cust);
+            BllManager.CustBLL.Update(custs);
+            DeliveryRow[] notes = Enumerable.Range(0, 4).Select(i => AddNote(BllStatus.Normal, DateTime.Today)).ToArray();
+            foreach (DeliveryRow note in notes)
+            {
+                note.CustID = cust.CustID;
+                BllManager.DelBLL.Update(note);
+            }
+            using (DelListFrmOld frm = new DelListFrmOld())
+            {
+                frm.LoadData();
+                frm.Show();
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lkCustName2").EditValue = cust.CustID;
+                // 未签回的单据批量签回、未结账的批量收款：改过的单据离开列表，其余的一张也不能漏
+                foreach (var (status, batch) in new[] { ("cmbReturnStatus", "tsbBatchReturn_ItemClick"), ("cmbPaymentStatus", "tsbBatchOver_ItemClick") })
+                {
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(frm, status).SelectedIndex = 2;
+                    Answering(() => Click(frm, "btnSearch_Click"));
+                    Assert.Equal(4, Field<BindingSource>(frm, "delBindingSource").Count);
+                    Assert.Empty(Answering(() => Click(frm, batch)));
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(frm, status).SelectedIndex = 0;
+                }
+                DeliveryRow[] saved = notes.Select(n => (DeliveryRow)BllManager.DelBLL.GetBillByBillNO(n.BillNO).Rows[0]).ToArray();
+                Assert.All(saved, n => Assert.True(n.IsReturned));
+                Assert.All(saved, n => Assert.True(n.IsOver));
+            }
+        }
     }
 }

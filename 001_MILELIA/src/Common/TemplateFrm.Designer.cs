@@ -69,6 +69,12 @@ namespace MILELIA.Common
         public static extern System.IntPtr ImmGetContext(System.IntPtr hwnd);
 
         /// <summary>
+        /// 释放 ImmGetContext 取得的输入法上下文
+        /// </summary>
+        [System.Runtime.InteropServices.DllImport("imm32.dll", EntryPoint = "ImmReleaseContext")]
+        public static extern bool ImmReleaseContext(System.IntPtr hwnd, System.IntPtr himc);
+
+        /// <summary>
         /// 获取是否开启输入法
         /// </summary>
         /// <param name="himc"></param>

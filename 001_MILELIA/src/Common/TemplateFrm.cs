@@ -354,6 +354,7 @@ namespace MILELIA.Common
 
                     }
                 }
+                ImmReleaseContext(this.Handle, g);
             }
             catch
             {

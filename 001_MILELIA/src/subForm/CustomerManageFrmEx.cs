@@ -221,6 +221,7 @@ namespace MILELIA.subForm
                     this.custTypeDataTableBindingSource.DataSource = BllManager.CustTypeBLL.GetCustTypes();
                 }
             }
+            import.Dispose();
         }
 
         private void gridView1_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
@@ -476,6 +477,7 @@ namespace MILELIA.subForm
                     }
                 }
             }
+            cataFrm.Dispose();
         }
 
         private void ModifyOrLookCust(int rowHandle, Int32 active)
@@ -597,10 +599,11 @@ namespace MILELIA.subForm
 
         private void tsbDelCata_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (this.treeList.FocusedNode == null)
+                return;
             if (this.comboBoxEdit1.SelectedIndex == 1)
             {
-                // This needs a focused node. The row is looked up in the bound category table by
-                // its key.
+                // The row is looked up in the bound category table by its key.
                 Guid id = (Guid)this.treeList.FocusedNode.GetValue(this.colCustTypeID);
                 DataRow cataData = (this.custTypeDataTableBindingSource.DataSource as CustomerTypeDataTable).FindByCustTypeID(id);
                 if (BllManager.CustTypeBLL.CanDelete(cataData, ErrMsg.GetRecorder()))
@@ -926,10 +929,10 @@ namespace MILELIA.subForm
 
         private void tsbPrint_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Report report = new Report();
+            DataSet reportData = null;
             try
             {
-                Report report = new Report();
-
                 // The report layout is read from a file next to the executable. A missing file
                 // ends up in the catch below.
                 report.Load(Application.StartupPath + "\\reports\\others\\客户信息一览表.frx");
@@ -942,18 +945,23 @@ namespace MILELIA.subForm
                 {
                     data.ImportRow(this.gridView1.GetDataRow(i));
                 }
-                DataSet reportData = BusinessLogicLayer.ReportDataManager.ReportDataBll.GetCustomerPrintDatas(data, null, null);
+                reportData = BusinessLogicLayer.ReportDataManager.ReportDataBll.GetCustomerPrintDatas(data, null, null);
                 report.RegisterData(reportData);
                 report.Prepare(false);
                 report.ShowPrepared();
                 report.Refresh();
-                // The report data set is released after the preview is shown. Any exception during
-                // loading or printing is shown as a message instead of being thrown.
-                reportData.Dispose();
             }
             catch (Exception ex)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                // The report and its data set are released after the preview is shown, and also
+                // when loading or printing fails; that failure is shown as a message instead of
+                // being thrown.
+                report.Dispose();
+                if (reportData != null) reportData.Dispose();
             }
         }
 
@@ -1075,9 +1083,9 @@ namespace MILELIA.subForm
                 this.barButtonItem6.Enabled = SoftEnvironment.GetRight(SoftEnvironment.CurrentUser.UserID, this.cataMain, this.cataSub, RightType.Delete);
                 this.barButtonItem5.Enabled = SoftEnvironment.GetRight(SoftEnvironment.CurrentUser.UserID, this.cataMain, this.cataSub, RightType.Modify);
 
-                // Import follows the Add right, read from tsbAdd.
-                this.tsmImport.Enabled = this.tsbAdd.Enabled;
-                this.tsbImport.Enabled = this.tsbAdd.Enabled;
+                // Import follows the Add right, read from tsbAdd2.
+                this.tsmImport.Enabled = this.tsbAdd2.Enabled;
+                this.tsbImport.Enabled = this.tsbAdd2.Enabled;
 
                 GridViewLayout.RestoreLayout(this.gridView1, LayoutItem.SupplierManage);
             }
@@ -1098,8 +1106,8 @@ namespace MILELIA.subForm
                 this.barButtonItem6.Enabled = SoftEnvironment.GetRight(SoftEnvironment.CurrentUser.UserID, this.cataMain, this.cataSub, RightType.Delete);
                 this.barButtonItem5.Enabled = SoftEnvironment.GetRight(SoftEnvironment.CurrentUser.UserID, this.cataMain, this.cataSub, RightType.Modify);
 
-                this.tsmImport.Enabled = this.tsbAdd.Enabled;
-                this.tsbImport.Enabled = this.tsbAdd.Enabled;
+                this.tsmImport.Enabled = this.tsbAdd2.Enabled;
+                this.tsbImport.Enabled = this.tsbAdd2.Enabled;
 
                 GridViewLayout.RestoreLayout(this.gridView1, LayoutItem.SupMmgt);
             }

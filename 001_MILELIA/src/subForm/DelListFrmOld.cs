@@ -560,6 +560,7 @@ namespace MILELIA.subForm
                 DeliveryFrmEx frm = new DeliveryFrmEx((row.Table as DeliveryDataTable), row.BillID, activeType, deliveryType);
 
                 frm.ShowDialog();
+                frm.Dispose();
                 this.delBindingSource.Filter = filter;
                 this.delBindingSource.ResetCurrentItem();
             }
@@ -1112,13 +1113,14 @@ namespace MILELIA.subForm
         }
 
         /// <summary>
-        /// Marks every bill currently visible through the filter as signed back, in list order. It
+        /// Marks every bill currently visible through the filter as signed back, from the end of the
+        /// list, so that a bill leaving the filtered view does not shift the ones still to come. It
         /// stops at the first bill that fails with a recorded error and focuses that row, so bills
-        /// before it stay changed and bills after it are left untouched.
+        /// after it stay changed and bills before it are left untouched.
         /// </summary>
         private void tsbBatchReturn_ItemClick(object sender, ItemClickEventArgs e)
         {
-            for (int i = 0; i < this.delBindingSource.Count; i++)
+            for (int i = this.delBindingSource.Count - 1; i >= 0; i--)
             {
                 if (!BllManager.DelBLL.SetReturnStatus(true, (this.delBindingSource[i] as DataRowView).Row, SoftEnvironment.ErrMsg.GetRecorder(), true))
                 {
@@ -1142,7 +1144,7 @@ namespace MILELIA.subForm
         /// </summary>
         private void tsbBatchNoReturn_ItemClick(object sender, ItemClickEventArgs e)
         {
-            for (int i = 0; i < this.delBindingSource.Count; i++)
+            for (int i = this.delBindingSource.Count - 1; i >= 0; i--)
             {
                 if (!BllManager.DelBLL.SetReturnStatus(false, (this.delBindingSource[i] as DataRowView).Row, SoftEnvironment.ErrMsg.GetRecorder(), true))
                 {
@@ -1169,7 +1171,7 @@ namespace MILELIA.subForm
             {
                 empID = SoftEnvironment.CurrentUser.EmpID;
             }
-            for (int i = 0; i < this.delBindingSource.Count; i++)
+            for (int i = this.delBindingSource.Count - 1; i >= 0; i--)
             {
                 if (!BllManager.DelBLL.SetBillOver(true, (this.delBindingSource[i] as DataRowView).Row, SoftEnvironment.ErrMsg.GetRecorder(), true,empID))
                 {
@@ -1193,7 +1195,7 @@ namespace MILELIA.subForm
         {
             if (XtraMessageBox.Show("要作废所选项目吗", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
-                for (int i = 0; i < this.delBindingSource.Count; i++)
+                for (int i = this.delBindingSource.Count - 1; i >= 0; i--)
                 {
 
                     Guid? empID = null;
@@ -1425,6 +1427,8 @@ namespace MILELIA.subForm
         //预览
         void PreviewList(string templateName)
         {
+            FastReport.Report report = new FastReport.Report();
+            DataSet ds = null;
             try
             {
                 DataView view = this.delBindingSource.List as DataView;
@@ -1433,23 +1437,27 @@ namespace MILELIA.subForm
                 DataTable table = view.ToTable();
                 DeliveryDataTable dTable = new DeliveryDataTable();
                 dTable.Merge(table);
-                DataSet ds = BusinessLogicLayer.ReportDataManager.ReportDataBll.GetDeliveryListDatas(
+                ds = BusinessLogicLayer.ReportDataManager.ReportDataBll.GetDeliveryListDatas(
                     (dTable),
                     (this.customerDataTableBindingSource.DataSource as
                     DataTable).Copy() as CustomerDataTable, null,
                     null);
 
-                FastReport.Report report = new FastReport.Report();
                 report.Load(SoftEnvironment.templateDir + templateName);
                 report.RegisterData(ds);
                 report.Prepare();
                 report.ShowPrepared(true);
                 report.Refresh();
-                ds.Dispose();
             }
             catch (Exception ex)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                // The report and its data set are released after the preview, also when it fails.
+                report.Dispose();
+                if (ds != null) ds.Dispose();
             }
         }
 

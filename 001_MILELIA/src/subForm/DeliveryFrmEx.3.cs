@@ -219,8 +219,8 @@ namespace MILELIA.subForm
 
         private void ModifyHandler()
         {
-            // This assumes Current is a DataRowView. With no bill selected, the cast gives null
-            // and the next line throws.
+            // With no bill selected there is nothing to modify.
+            if (delBindingSource.Current == null || !(delBindingSource.Current is DataRowView)) return;
             DeliveryRow delRow = (delBindingSource.Current as DataRowView).Row as DeliveryRow;
             //处于已签回状态
             if (delRow.IsReturned && !delConfig.AllowModifyAfterReturn)
@@ -418,7 +418,8 @@ namespace MILELIA.subForm
         }
         private void PreviewHandler()
         {
-            // Preview and print both assume a bill is selected, and throw when Current is null.
+            // Preview and print do nothing when no bill is selected.
+            if (delBindingSource.Current == null || !(delBindingSource.Current is DataRowView)) return;
             PreviewReport((delBindingSource.Current as DataRowView).Row as DeliveryRow);
         }
         /// <summary>
@@ -432,6 +433,7 @@ namespace MILELIA.subForm
         }
         private void PrintHandler()
         {
+            if (delBindingSource.Current == null || !(delBindingSource.Current is DataRowView)) return;
             PrintReport((delBindingSource.Current as DataRowView).Row as DeliveryRow);
         }
 
@@ -575,9 +577,8 @@ namespace MILELIA.subForm
                                                 string propertyName)
         {
             // For the lookup properties below, a value placed into an empty field is written into
-            // the product itself. Replacing a value that is already set creates a new variant, so
-            // other lines that use the original keep their data. Clearing a value always changes
-            // the original product.
+            // the product itself. Replacing or clearing a value that is already set creates a new
+            // variant, so other lines that use the original keep their data.
             if (propertyName == "ProdUnit")
             {
                 if (prodRow.IsProdUnitNull())
@@ -589,14 +590,12 @@ namespace MILELIA.subForm
                 }
                 else
                 {
+                    ProductRow newProdRow = NewProdRow(prodRow);
                     if (System.DBNull.Value.Equals(e.Value))
-                        prodRow.SetProdUnitNull();
+                        newProdRow.SetProdUnitNull();
                     else
-                    {
-                        ProductRow newProdRow = NewProdRow(prodRow);
                         newProdRow.ProdUnit = (System.Guid)e.Value;
-                        delItemRow.ProdID = newProdRow.ProdID;
-                    }
+                    delItemRow.ProdID = newProdRow.ProdID;
                 }
             }
             else if (propertyName == "ProdColor")
@@ -611,14 +610,12 @@ namespace MILELIA.subForm
                 }
                 else
                 {
+                    ProductRow newProdRow = NewProdRow(prodRow);
                     if (System.DBNull.Value.Equals(e.Value))
-                        prodRow.SetProdColorNull();
+                        newProdRow.SetProdColorNull();
                     else
-                    {
-                        ProductRow newProdRow = NewProdRow(prodRow);
                         newProdRow.ProdColor = (System.Guid)e.Value;
-                        delItemRow.ProdID = newProdRow.ProdID;
-                    }
+                    delItemRow.ProdID = newProdRow.ProdID;
                 }
             }
             else if (propertyName == "ProdPack")
@@ -632,14 +629,12 @@ namespace MILELIA.subForm
                 }
                 else
                 {
+                    ProductRow newProdRow = NewProdRow(prodRow);
                     if (System.DBNull.Value.Equals(e.Value))
-                        prodRow.SetProdPackNull();
+                        newProdRow.SetProdPackNull();
                     else
-                    {
-                        ProductRow newProdRow = NewProdRow(prodRow);
                         newProdRow.ProdPack = (System.Guid)e.Value;
-                        delItemRow.ProdID = newProdRow.ProdID;
-                    }
+                    delItemRow.ProdID = newProdRow.ProdID;
                 }
             }
             else if (propertyName == "ProdMaterials")
@@ -653,14 +648,12 @@ namespace MILELIA.subForm
                 }
                 else
                 {
+                    ProductRow newProdRow = NewProdRow(prodRow);
                     if (System.DBNull.Value.Equals(e.Value))
-                        prodRow.SetProdMaterialsNull();
+                        newProdRow.SetProdMaterialsNull();
                     else
-                    {
-                        ProductRow newProdRow = NewProdRow(prodRow);
                         newProdRow.ProdMaterials = (System.Guid)e.Value;
-                        delItemRow.ProdID = newProdRow.ProdID;
-                    }
+                    delItemRow.ProdID = newProdRow.ProdID;
                 }
             }
             else if (propertyName == "ProdSpec")
@@ -674,14 +667,12 @@ namespace MILELIA.subForm
                 }
                 else
                 {
+                    ProductRow newProdRow = NewProdRow(prodRow);
                     if (System.DBNull.Value.Equals(e.Value))
-                        prodRow.SetProdSpecNull();
+                        newProdRow.SetProdSpecNull();
                     else
-                    {
-                        ProductRow newProdRow = NewProdRow(prodRow);
                         newProdRow.ProdSpec = e.Value.ToString();
-                        delItemRow.ProdID = newProdRow.ProdID;
-                    }
+                    delItemRow.ProdID = newProdRow.ProdID;
                 }
             }
             else if (propertyName == "ProdWeight")

@@ -389,13 +389,13 @@ namespace MILELIA.subForm
             if (ActiveControl != gridControl1)
             {
                 // Enter in the delivery note box moves straight into the product column editor of
-                // the grid. The cast assumes that column's editor is a GridLookUpEdit.
+                // the grid, when that column is shown and its editor opens.
                 if (splitContainer1.ActiveControl == txtDelNote && keyData == Keys.Return)
                 {
                     gridView1.Focus();
                     gridView1.FocusedColumn = colProdID;
                     gridView1.ShowEditor();
-                    (gridView1.ActiveEditor as DevExpress.XtraEditors.GridLookUpEdit).Focus();
+                    (gridView1.ActiveEditor as DevExpress.XtraEditors.GridLookUpEdit)?.Focus();
                     return true;
                 }
                 // Outside the grid, Enter acts like Tab and moves to the next field.
@@ -549,8 +549,10 @@ namespace MILELIA.subForm
                 else
                 {
                     // Find returns -1 when the bill is not in the filtered view, for example a
-                    // return opened in the delivery form. Setting Position to -1 is then treated
-                    // by the BindingSource as an out-of-range position.
+                    // return note whose amount is 0. The filter is then dropped so that this bill,
+                    // and not the first one, is shown.
+                    if (delBindingSource.Find("BillID", currentBillID) < 0)
+                        delBindingSource.Filter = null;
                     delBindingSource.Position = delBindingSource.Find("BillID", currentBillID);
                     // activeType 0 opens the found bill for editing, but only when the user has
                     // the modify right. Any other entry opens it read only.

@@ -50,20 +50,19 @@ namespace MILELIA.subForm
             CustomerRow custRow = (this.custLookUpEditor.GetSelectedDataRow() as DataRowView).Row as CustomerRow;
 
             BaseInfoRow CarRow = null;
-            // Only DBNull is treated as empty here, not null. An editor that holds null would
-            // reach GetSelectedDataRow.
-            if (this.delCarNOLookUpEditor.EditValue != System.DBNull.Value)
+            // Both DBNull and null are treated as empty here, as for the customer.
+            if (this.delCarNOLookUpEditor.EditValue != System.DBNull.Value && this.delCarNOLookUpEditor.EditValue != null)
             {
                 CarRow = (this.delCarNOLookUpEditor.GetSelectedDataRow() as DataRowView).Row as BaseInfoRow;
             }
 
             // The salesperson row is taken from empBindingSource.Current, not from the lookup's
             // selected row. So it depends on that binding source following the editor's selection.
-            EmployeeRow salesEmpRow = (this.salesManLookUpEditor.EditValue == System.DBNull.Value) ? null : (this.empBindingSource.Current as DataRowView).Row as EmployeeRow;
+            EmployeeRow salesEmpRow = (this.salesManLookUpEditor.EditValue == System.DBNull.Value || this.salesManLookUpEditor.EditValue == null) ? null : (this.empBindingSource.Current as DataRowView).Row as EmployeeRow;
 
-            BaseInfoRow DelMethodRow = (this.delMethodLookUpEditor.EditValue == System.DBNull.Value) ? null : (this.delMethodLookUpEditor.GetSelectedDataRow() as DataRowView).Row as BaseInfoRow;
+            BaseInfoRow DelMethodRow = (this.delMethodLookUpEditor.EditValue == System.DBNull.Value || this.delMethodLookUpEditor.EditValue == null) ? null : (this.delMethodLookUpEditor.GetSelectedDataRow() as DataRowView).Row as BaseInfoRow;
 
-            BaseInfoRow PaymentMethodRow = (this.paymentMethodLookUpEditor.EditValue == System.DBNull.Value) ? null : (this.paymentMethodLookUpEditor.GetSelectedDataRow() as DataRowView).Row as BaseInfoRow;
+            BaseInfoRow PaymentMethodRow = (this.paymentMethodLookUpEditor.EditValue == System.DBNull.Value || this.paymentMethodLookUpEditor.EditValue == null) ? null : (this.paymentMethodLookUpEditor.GetSelectedDataRow() as DataRowView).Row as BaseInfoRow;
 
             DataTable unitTable = unitBindingSource.DataSource as DataTable;
             DataTable colorTable = colorBindingSource.DataSource as DataTable;
@@ -314,9 +313,8 @@ namespace MILELIA.subForm
             EmployeeRow salesEmpRow = needParams[3] as EmployeeRow;
             BaseInfoRow DelMethRow = needParams[4] as BaseInfoRow;
             BaseInfoRow PaymentMethodRow = needParams[5] as BaseInfoRow;
-            // Slot 6 holds a DeliveryDetailDataTable, so casting it to DeliveryDataTable can give
-            // null, and that null is what gets passed to ValidateTable.
-            DeliveryDataTable deliveryTable = needParams[6] as DeliveryDataTable;
+            // Slot 6 holds the DeliveryDetailDataTable, whose lines are checked by ValidateTable.
+            DeliveryDetailDataTable deliveryTable = needParams[6] as DeliveryDetailDataTable;
             ProductDataTable prodTable = needParams[7] as ProductDataTable;
             BaseInfoDataTable unitTable = needParams[8] as BaseInfoDataTable;
             BaseInfoDataTable colorTable = needParams[9] as BaseInfoDataTable;

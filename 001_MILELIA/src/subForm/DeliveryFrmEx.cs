@@ -175,9 +175,14 @@ namespace MILELIA.subForm
         {
             if (delBindingSource.Current != null)
             {
-                Guid curdeliveryPK = ((delBindingSource.Current as DataRowView).Row as DeliveryRow).BillID;
-                DeliveryDetailDataTable detailTable = BllManager.DelDetailBLL.GetDeliveryDetailsByDeliveryID(curdeliveryPK);
-                delDetailBindingSource.DataSource = detailTable;
+                // While a note is being added or edited its lines are not read again, so lines not
+                // yet saved stay in the grid.
+                if (manager.CurrentStatus == EditStatus.NoEdit)
+                {
+                    Guid curdeliveryPK = ((delBindingSource.Current as DataRowView).Row as DeliveryRow).BillID;
+                    DeliveryDetailDataTable detailTable = BllManager.DelDetailBLL.GetDeliveryDetailsByDeliveryID(curdeliveryPK);
+                    delDetailBindingSource.DataSource = detailTable;
+                }
 
                 #region 控制单据状态
                 DeliveryRow curRow = (delBindingSource.Current as DataRowView).Row as DeliveryRow;
@@ -686,6 +691,7 @@ namespace MILELIA.subForm
                 ClosedEventArgs c = new ClosedEventArgs(PopupCloseMode.Normal);
                 prodNameRepositoryLookupEditor_Closed(sender, c);
             }
+            selectProdFrm.Dispose();
         }
 
         private void prodNameItemGridLookUpEdit_ButtonClick(object sender, ButtonPressedEventArgs e)

@@ -128,7 +128,7 @@ namespace MILELIA.subForm
 
 			double newVal1;
 			object retVal = SoftEnvironment.GetMoneyAmount(dr, prodRow, result);
-			if (retVal == null || DBNull.Value.Equals(retVal) || !double.TryParse(0.ToString(), out newVal1) || retVal.ToString() == "0")
+			if (retVal == null || DBNull.Value.Equals(retVal) || !double.TryParse(retVal.ToString(), out newVal1) || retVal.ToString() == "0")
 			{
 				MessageBox.Show("公式有问题，请重新编辑！");
 				textEdit1.SelectAll();

@@ -13,6 +13,9 @@ namespace MILELIA.subForm {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing && workbook != null) {
+                workbook.Close();
+            }
             base.Dispose(disposing);
         }
 

@@ -78,8 +78,11 @@ namespace MILELIA.subForm
             try
             {
                 // WorkbookFactory picks the .xls or .xlsx format from the file content. Any load
-                // error is shown to the user and the old sheet list stays in place.
-                workbook = WorkbookFactory.Create(excelFilePath);
+                // error is shown to the user and the old sheet list stays in place; once the new
+                // file is open, the one opened before is closed.
+                IWorkbook opened = WorkbookFactory.Create(excelFilePath);
+                if (workbook != null) workbook.Close();
+                workbook = opened;
             }
             catch (Exception ex)
             {
@@ -250,6 +253,8 @@ namespace MILELIA.subForm
             }
             catch (Exception ex) 
             {
+                // The rows already added to the bound table are taken out again, as on a failed check.
+                (custBindingSource.DataSource as DataTable).RejectChanges();
                 XtraMessageBox.Show(ex.Message);
             }
         }

@@ -417,7 +417,7 @@ namespace MILELIA.subForm
             //------产品
             if (lkProdName.EditValue != System.DBNull.Value && lkProdName.EditValue != null && lkProdName.EditValue.ToString() != "" && lkProdName.EditValue.ToString() != "不限")
             {
-                temp = EscapeFilterValue(lkProdName.EditValue.ToString());
+                temp = System.Text.RegularExpressions.Regex.Replace(EscapeFilterValue(lkProdName.EditValue.ToString()), @"[\[\]*%]", "[$0]");
                 if (filterString != null && filterString != "")
                 {
                     // The product filter is a substring match on ProdName, so choosing "螺丝" also
@@ -508,7 +508,8 @@ namespace MILELIA.subForm
             //-----合同号
             if (txtAugreementNO.Text != null && txtAugreementNO.Text != "")
             {
-                temp = EscapeFilterValue(txtAugreementNO.Text);
+                // LIKE wildcards and brackets typed in the number are matched as plain characters.
+                temp = System.Text.RegularExpressions.Regex.Replace(EscapeFilterValue(txtAugreementNO.Text), @"[\[\]*%]", "[$0]");
 
                 if (filterString != null && filterString != "")
                 {
@@ -521,7 +522,8 @@ namespace MILELIA.subForm
             }
 
             // The composed string is a DataView RowFilter expression, so single quotes inside
-            // values must stay doubled by EscapeFilterValue and LIKE wildcards are written as '*'.
+            // values must stay doubled by EscapeFilterValue and LIKE wildcards are written as '*'; a
+            // '*', '%' or bracket typed into a LIKE value is put in brackets.
             // Every clause is wrapped in parentheses and joined with AND, so the order in which
             // filters are appended does not change the result.
             this.delDetailBingingSource.Filter = filterString;
@@ -625,6 +627,7 @@ namespace MILELIA.subForm
                 // relies on the click having moved focus to that row.
                 DeliveryFrmEx frm = new DeliveryFrmEx(null, dgr.BillID, activeType, detailType);
                 frm.ShowDialog();
+                frm.Dispose();
             }
         }
 
@@ -695,14 +698,13 @@ namespace MILELIA.subForm
         /// <param name="templateName">打印模板的名称</param>
         private void PreviewList(string templateName)
         {
+            Report report = new Report();
             try
             {
-                Report report;
                 DataSet ds;
                 //送货表
 
                 DataTable dltemp;
-                report = new Report();
                 // Reads the binding source's current view, so the report shows exactly the rows
                 // left by the active filter and sort. ToTable copies those rows into a standalone
                 // table that can be registered with the report.
@@ -723,6 +725,10 @@ namespace MILELIA.subForm
             catch (Exception ex)
             {
                 XtraMessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                report.Dispose();
             }
         }
         private void tsbProfession1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
