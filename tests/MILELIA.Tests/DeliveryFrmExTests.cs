@@ -235,7 +235,7 @@ namespace MILELIA.Tests
             {
                 Field<GridLookUpEdit>(frm, "custLookUpEditor").EditValue = cust;
                 SetLine(frm, 0, prod, 1);
-                Field<GridView>(frm, "gridView1").SetRowCellValue(0, Field<GridColumn>(frm, "colProdUnit"), DBNull.Value);
+                Field<GridView>(frm, "gridView1").SetRowCellValue(0, Field<GridColumn>(frm, "colProdUnit"), null);   // 如在单位框中按 Delete
                 Assert.Empty(Answering(() => Click(frm, "tsbSave_Click")));
                 DeliveryDetailRow line = BllManager.DelDetailBLL.GetDeliveryDetailsByDeliveryID(Current(frm).BillID).Rows.Cast<DeliveryDetailRow>().Single();
                 ProductDataTable saved = BllManager.ProdBLL.GetProductInfos();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -132,11 +133,21 @@ namespace MILELIA.Tests
                 note.CustID = cust.CustID;
                 BllManager.DelBLL.Update(note);
             }
+            notes[2].DelType = 1;   // 其中一张金额为 0 的退货单先看过：另一张退货单不能因此留在编辑中
+            notes[2].EntireAmount = 0m;
+            notes[3].DelType = 1;
+            notes[3].EntireAmount = -5m;
+            BllManager.DelBLL.Update(notes[2]);
+            BllManager.DelBLL.Update(notes[3]);
             using (DelListFrmOld frm = new DelListFrmOld())
             {
                 frm.LoadData();
                 frm.Show();
                 Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lkCustName2").EditValue = cust.CustID;
+                GridView view = Field<GridView>(frm, "gridView1");
+                view.FocusedRowHandle = Handle(view, notes[2]);
+                WithDialogs(() => Click(frm, "tsmLook_Click"), f => f.DialogResult = DialogResult.Cancel);
+                Assert.DoesNotContain(((DataTable)Field<BindingSource>(frm, "delBindingSource").DataSource).Rows.Cast<DataRow>(), r => r.HasVersion(DataRowVersion.Proposed));
                 // 未签回的单据批量签回、未结账的批量收款：改过的单据离开列表，其余的一张也不能漏
                 foreach (var (status, batch) in new[] { ("cmbReturnStatus", "tsbBatchReturn_ItemClick"), ("cmbPaymentStatus", "tsbBatchOver_ItemClick") })
                 {

@@ -583,7 +583,7 @@ namespace MILELIA.subForm
             {
                 if (prodRow.IsProdUnitNull())
                 {
-                    if (System.DBNull.Value.Equals(e.Value))                    
+                    if (System.DBNull.Value.Equals(e.Value) || e.Value == null)                    
                         prodRow.SetProdUnitNull();
                     else
                         prodRow.ProdUnit = (System.Guid)e.Value;
@@ -591,7 +591,7 @@ namespace MILELIA.subForm
                 else
                 {
                     ProductRow newProdRow = NewProdRow(prodRow);
-                    if (System.DBNull.Value.Equals(e.Value))
+                    if (System.DBNull.Value.Equals(e.Value) || e.Value == null)
                         newProdRow.SetProdUnitNull();
                     else
                         newProdRow.ProdUnit = (System.Guid)e.Value;
@@ -602,7 +602,7 @@ namespace MILELIA.subForm
             {
                 if (prodRow.IsProdColorNull())
                 {
-                    if (System.DBNull.Value.Equals(e.Value))
+                    if (System.DBNull.Value.Equals(e.Value) || e.Value == null)
                         prodRow.SetProdColorNull();
                     else
                         prodRow.ProdColor = (System.Guid)e.Value;
@@ -611,7 +611,7 @@ namespace MILELIA.subForm
                 else
                 {
                     ProductRow newProdRow = NewProdRow(prodRow);
-                    if (System.DBNull.Value.Equals(e.Value))
+                    if (System.DBNull.Value.Equals(e.Value) || e.Value == null)
                         newProdRow.SetProdColorNull();
                     else
                         newProdRow.ProdColor = (System.Guid)e.Value;
@@ -622,7 +622,7 @@ namespace MILELIA.subForm
             {
                 if (prodRow.IsProdPackNull())
                 {
-                    if (System.DBNull.Value.Equals(e.Value))
+                    if (System.DBNull.Value.Equals(e.Value) || e.Value == null)
                         prodRow.SetProdPackNull();
                     else
                         prodRow.ProdPack = (System.Guid)e.Value;
@@ -630,7 +630,7 @@ namespace MILELIA.subForm
                 else
                 {
                     ProductRow newProdRow = NewProdRow(prodRow);
-                    if (System.DBNull.Value.Equals(e.Value))
+                    if (System.DBNull.Value.Equals(e.Value) || e.Value == null)
                         newProdRow.SetProdPackNull();
                     else
                         newProdRow.ProdPack = (System.Guid)e.Value;
@@ -641,7 +641,7 @@ namespace MILELIA.subForm
             {
                 if (prodRow.IsProdMaterialsNull())
                 {
-                    if (System.DBNull.Value.Equals(e.Value))
+                    if (System.DBNull.Value.Equals(e.Value) || e.Value == null)
                         prodRow.SetProdMaterialsNull();
                     else
                         prodRow.ProdMaterials = (System.Guid)e.Value;
@@ -649,7 +649,7 @@ namespace MILELIA.subForm
                 else
                 {
                     ProductRow newProdRow = NewProdRow(prodRow);
-                    if (System.DBNull.Value.Equals(e.Value))
+                    if (System.DBNull.Value.Equals(e.Value) || e.Value == null)
                         newProdRow.SetProdMaterialsNull();
                     else
                         newProdRow.ProdMaterials = (System.Guid)e.Value;
@@ -660,7 +660,7 @@ namespace MILELIA.subForm
             {
                 if (prodRow.IsProdSpecNull())
                 {
-                    if (System.DBNull.Value.Equals(e.Value))
+                    if (System.DBNull.Value.Equals(e.Value) || e.Value == null)
                         prodRow.SetProdSpecNull();
                     else
                         prodRow.ProdSpec = e.Value.ToString();
@@ -668,7 +668,7 @@ namespace MILELIA.subForm
                 else
                 {
                     ProductRow newProdRow = NewProdRow(prodRow);
-                    if (System.DBNull.Value.Equals(e.Value))
+                    if (System.DBNull.Value.Equals(e.Value) || e.Value == null)
                         newProdRow.SetProdSpecNull();
                     else
                         newProdRow.ProdSpec = e.Value.ToString();

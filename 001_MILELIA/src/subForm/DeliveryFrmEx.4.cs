@@ -550,9 +550,12 @@ namespace MILELIA.subForm
                 {
                     // Find returns -1 when the bill is not in the filtered view, for example a
                     // return note whose amount is 0. The filter is then dropped so that this bill,
-                    // and not the first one, is shown.
+                    // and not the first one, is shown; the first one is not left in edit.
                     if (delBindingSource.Find("BillID", currentBillID) < 0)
+                    {
+                        delBindingSource.CancelEdit();
                         delBindingSource.Filter = null;
+                    }
                     delBindingSource.Position = delBindingSource.Find("BillID", currentBillID);
                     // activeType 0 opens the found bill for editing, but only when the user has
                     // the modify right. Any other entry opens it read only.
