@@ -44,6 +44,17 @@ namespace MILELIA.Tests
             return note;
         }
 
+        private static Guid AddCustomer()
+        {
+            CustomerDataTable custs = BllManager.CustBLL.GetCustomers();
+            CustomerRow cust = custs.NewCustomerRow();
+            cust.CustID = Guid.NewGuid();
+            cust.CustName = Unique("客户");
+            custs.Rows.Add(cust);
+            BllManager.CustBLL.Update(custs);
+            return cust.CustID;
+        }
+
         private static int Handle(GridView view, DeliveryRow note)
             => Enumerable.Range(0, view.RowCount).Where(i => ((DeliveryRow)view.GetDataRow(i)).BillID == note.BillID).DefaultIfEmpty(-1).First();
 
@@ -73,12 +84,7 @@ namespace MILELIA.Tests
         public void AReturnNoteViewedFromTheListKeepsTheMarkSetAfterwards()
         {
             DeliveryRow note = AddNote(BllStatus.Normal, DateTime.Today);
-            CustomerDataTable custs = BllManager.CustBLL.GetCustomers();
-            CustomerRow cust = custs.NewCustomerRow();
-            cust.CustID = note.CustID = Guid.NewGuid();
-            cust.CustName = Unique("客户");
-            custs.Rows.Add(cust);
-            BllManager.CustBLL.Update(custs);
+            note.CustID = AddCustomer();
             note.DelType = 1;
             note.EntireAmount = -10m;
             BllManager.DelBLL.Update(note);
@@ -121,29 +127,22 @@ namespace MILELIA.Tests
         [Fact]
         public void BatchActionsReachEveryNoteOfAListFilteredByTheirStatus()
         {
-            CustomerDataTable custs = BllManager.CustBLL.GetCustomers();
-            CustomerRow cust = custs.NewCustomerRow();
-            cust.CustID = Guid.NewGuid();
-            cust.CustName = Unique("客户");
-            custs.Rows.Add(cust);
-            BllManager.CustBLL.Update(custs);
+            Guid cust = AddCustomer();
             DeliveryRow[] notes = Enumerable.Range(0, 4).Select(i => AddNote(BllStatus.Normal, DateTime.Today)).ToArray();
-            foreach (DeliveryRow note in notes)
-            {
-                note.CustID = cust.CustID;
-                BllManager.DelBLL.Update(note);
-            }
             notes[2].DelType = 1;   // 其中一张金额为 0 的退货单先看过：另一张退货单不能因此留在编辑中
             notes[2].EntireAmount = 0m;
             notes[3].DelType = 1;
             notes[3].EntireAmount = -5m;
-            BllManager.DelBLL.Update(notes[2]);
-            BllManager.DelBLL.Update(notes[3]);
+            foreach (DeliveryRow note in notes)
+            {
+                note.CustID = cust;
+                BllManager.DelBLL.Update(note);
+            }
             using (DelListFrmOld frm = new DelListFrmOld())
             {
                 frm.LoadData();
                 frm.Show();
-                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lkCustName2").EditValue = cust.CustID;
+                Field<DevExpress.XtraEditors.GridLookUpEdit>(frm, "lkCustName2").EditValue = cust;
                 GridView view = Field<GridView>(frm, "gridView1");
                 view.FocusedRowHandle = Handle(view, notes[2]);
                 WithDialogs(() => Click(frm, "tsmLook_Click"), f => f.DialogResult = DialogResult.Cancel);

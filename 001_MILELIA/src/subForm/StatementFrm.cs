@@ -287,6 +287,14 @@ namespace MILELIA.subForm
         }
 
         /// <summary>
+        /// LIKE 条件中的值：转义单引号，并把 *、%、方括号放进方括号，按原字符匹配
+        /// </summary>
+        private static string EscapeLikeValue(string value)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(EscapeFilterValue(value), @"[\[\]*%]", "[$0]");
+        }
+
+        /// <summary>
         /// 设置过滤
         /// </summary>
         /// <param name="sender"></param>
@@ -417,7 +425,7 @@ namespace MILELIA.subForm
             //------产品
             if (lkProdName.EditValue != System.DBNull.Value && lkProdName.EditValue != null && lkProdName.EditValue.ToString() != "" && lkProdName.EditValue.ToString() != "不限")
             {
-                temp = System.Text.RegularExpressions.Regex.Replace(EscapeFilterValue(lkProdName.EditValue.ToString()), @"[\[\]*%]", "[$0]");
+                temp = EscapeLikeValue(lkProdName.EditValue.ToString());
                 if (filterString != null && filterString != "")
                 {
                     // The product filter is a substring match on ProdName, so choosing "螺丝" also
@@ -508,8 +516,7 @@ namespace MILELIA.subForm
             //-----合同号
             if (txtAugreementNO.Text != null && txtAugreementNO.Text != "")
             {
-                // LIKE wildcards and brackets typed in the number are matched as plain characters.
-                temp = System.Text.RegularExpressions.Regex.Replace(EscapeFilterValue(txtAugreementNO.Text), @"[\[\]*%]", "[$0]");
+                temp = EscapeLikeValue(txtAugreementNO.Text);
 
                 if (filterString != null && filterString != "")
                 {
@@ -523,7 +530,7 @@ namespace MILELIA.subForm
 
             // The composed string is a DataView RowFilter expression, so single quotes inside
             // values must stay doubled by EscapeFilterValue and LIKE wildcards are written as '*'; a
-            // '*', '%' or bracket typed into a LIKE value is put in brackets.
+            // '*', '%' or bracket typed into a LIKE value is put in brackets by EscapeLikeValue.
             // Every clause is wrapped in parentheses and joined with AND, so the order in which
             // filters are appended does not change the result.
             this.delDetailBingingSource.Filter = filterString;
