@@ -1,4 +1,4 @@
-// DelReport 数据集的第二部分：补上 _____.reportconf.Designer.cs 缺少的构造、InitClass/InitVars、委托、行类与 ReportConfigEx。
+// DelReport 数据集的构造、InitClass/InitVars、委托、各表的列与行类，以及 ReportConfigEx；其余在 DelReport.Designer.cs。
 using System;
 using System.ComponentModel;
 using System.Data;
