@@ -8,8 +8,8 @@ namespace BusinessLogicLayer
     public class AllItemGuid
     {
         /// <summary>
-        /// Being a static field rather than a constant, it can be reassigned at runtime, and every
-        /// comparison made against it would then change.
+        /// The ID of the "all" row or node in the area and category lists (all zeros, the same as
+        /// Guid.Empty).
         /// </summary>
         public static Guid AllGuid = new Guid("00000000-0000-0000-0000-000000000000");
     }

@@ -15,7 +15,7 @@ namespace BusinessLogicLayer
         public const string NoRecord = "记录不存在！";
 
         /// <summary>
-        /// Starts as null, so callers must assign the list before adding items to it.
+        /// Starts as null; GetRecorder and AddRecord create the list.
         /// </summary>
         private List<ValidateOperResultItem> validateRecord;
 

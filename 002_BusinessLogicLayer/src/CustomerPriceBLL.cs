@@ -34,7 +34,7 @@ namespace BusinessLogicLayer
         /// <returns></returns>
         public bool UpdateTable(CustomerPriceDataTable dataTable)
         {
-            // Passes the whole table to an Update overload that BLLBase does not declare here.
+            // BLLBase.Update(DataTable) saves the added, modified and deleted rows.
             Update(dataTable);
             return true;
         }

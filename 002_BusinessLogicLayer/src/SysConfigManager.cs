@@ -1,8 +1,8 @@
 namespace BusinessLogicLayer
 {
     /// <summary>
-    /// Holds one static slot per system-config BLL. No accessors are declared here, so every field
-    /// stays null unless assigned elsewhere.
+    /// Holds one static slot per system-config BLL; the properties in SysConfigManager.BllProperties.cs
+    /// create each one on first use.
     /// </summary>
     public partial class SysConfigManager:ConnectionBase
     {
