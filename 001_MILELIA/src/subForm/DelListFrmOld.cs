@@ -271,38 +271,38 @@ namespace MILELIA.subForm
             }
 
             //单号开始
-            string num1 = this.txtBillNo1.Text.Replace("'", "''");
+            string beginNo = this.txtBillNo1.Text.Replace("'", "''");
             //单号结束
-            string num2 = this.txtBillNo2.Text.Replace("'", "''");
+            string endNo = this.txtBillNo2.Text.Replace("'", "''");
             if (filter!=null && filter!="")
             {
                 // With both bill numbers filled in, the match is an inclusive string range, for
                 // example "D001" to "D010". This range is compared as text, not as numbers. With
                 // only one number filled in, the match is exact on that number.
-                if (num1 != "" && num2 != "")
+                if (beginNo != "" && endNo != "")
                 {
-                    filter = filter + " AND (BillNO >='" + num1 + "' AND BillNO <='" + num2 + "') ";
+                    filter = filter + " AND (BillNO >='" + beginNo + "' AND BillNO <='" + endNo + "') ";
                 }
-                else if (num1 != "" && num2 == "")
+                else if (beginNo != "" && endNo == "")
                 {
-                    filter = filter + " AND (BillNO ='"+num1+"' ) ";
+                    filter = filter + " AND (BillNO ='"+beginNo+"' ) ";
                 }
-                else if (num2 != "" && num1 == "")
+                else if (endNo != "" && beginNo == "")
                 {
-                    filter = filter + " AND (BillNO ='" + num2 + "' ) ";
+                    filter = filter + " AND (BillNO ='" + endNo + "' ) ";
                 }
             }
-            else if (num1 != "" && num2 != "")
+            else if (beginNo != "" && endNo != "")
             {
-                filter += "(BillNO >='" + num1 + "' AND BillNO <='" + num2 + "') ";
+                filter += "(BillNO >='" + beginNo + "' AND BillNO <='" + endNo + "') ";
             }
-            else if (num1 != "" && num2 == "")
+            else if (beginNo != "" && endNo == "")
             {
-                filter += "(BillNO ='" + num1 + "' ) ";
+                filter += "(BillNO ='" + beginNo + "' ) ";
             }
-            else if (num2 != "" && num1 == "")
+            else if (endNo != "" && beginNo == "")
             {
-                filter += "(BillNO ='" + num2 + "' ) ";
+                filter += "(BillNO ='" + endNo + "' ) ";
             }
 
             //包含产品
@@ -546,7 +546,7 @@ namespace MILELIA.subForm
             {
                 string filter = this.delBindingSource.Filter;
                 // DelType 0 is a delivery note and any other value is handled as a return note.
-                DeliveryType deliveryType = 0;
+                DeliveryType deliveryType = DeliveryType.Delivery;
                 if(row.DelType ==0)
                 {
                     deliveryType=DeliveryType.Delivery;
@@ -770,10 +770,10 @@ namespace MILELIA.subForm
                     String templatePath= SoftEnvironment.deliveryTemplateDir + SoftEnvironment.DelConfig.DefaultDelTemplate + ".frx";
                     if (File.Exists(templatePath))
                     {
-                        bool b=  ReportPrint.PrintWithOutDlg(row.BillID, null, null, false,
+                        bool printed=  ReportPrint.PrintWithOutDlg(row.BillID, null, null, false,
                             templatePath,
                             true, true, SoftEnvironment.CurrentCompanyInfoID, 1, false);
-                        if (b)
+                        if (printed)
                         {
                             // IsPrinted is set on the bound row first and then saved through
                             // Update, so the grid shows the change at once.
@@ -1562,7 +1562,7 @@ namespace MILELIA.subForm
 
 
             BaseInfoDataTable bTable = BllManager.BaseBLL.GetDataByBaseInfoType("送货车号");
-            BaseInfoRow bRow = bTable.NewBaseInfoRow() as BaseInfoRow;
+            BaseInfoRow bRow = bTable.NewBaseInfoRow();
             bRow.BaseInfoID = Guid.Empty;
             bRow.BaseContent = "全部";
             bTable.Rows.InsertAt(bRow, 0);
