@@ -245,7 +245,7 @@ namespace MILELIA.subForm
             TreeListNode result = null;
             for (int i = 0; i < this.treeList.Nodes.Count; i++)
             {
-                TreeListNode node = GetNodeByCataID2(this.treeList.Nodes[i], cataID);
+                TreeListNode node = GetNodeByCataIDUnder(this.treeList.Nodes[i], cataID);
                 if (node != null)
                 {
                     result = node;
@@ -258,7 +258,7 @@ namespace MILELIA.subForm
         /// <summary>
         /// 在指定节点及其子节点中查找分类节点
         /// </summary>
-        private TreeListNode GetNodeByCataID2(TreeListNode treeListNode, Guid cataID)
+        private TreeListNode GetNodeByCataIDUnder(TreeListNode treeListNode, Guid cataID)
         {
             // Each node is expected to carry a non-null CustTypeID. A null or DBNull value makes
             // the cast throw.
@@ -268,7 +268,7 @@ namespace MILELIA.subForm
             if (treeListNode.Nodes == null || treeListNode.Nodes.Count < 1) return null;
             for (int i = 0; i < treeListNode.Nodes.Count; i++)
             {
-                TreeListNode node = GetNodeByCataID2(treeListNode.Nodes[i], cataID);
+                TreeListNode node = GetNodeByCataIDUnder(treeListNode.Nodes[i], cataID);
                 if (node != null)
                 {
                     return node;
