@@ -36,7 +36,6 @@ namespace MILELIA.subForm
         #region ---事件 ---
         private void StatementFrm_Load(object sender, EventArgs e)
         {
-            bool isLoadAssembly = IsLoadAssembly;
         }
 
         private void DefaultFilter()
@@ -606,10 +605,10 @@ namespace MILELIA.subForm
         /// </summary>
         private void ModifyOrLook(int activeType)
         {
-            int r;
-            r = mainView.FocusedRowHandle;
+            int rowHandle;
+            rowHandle = mainView.FocusedRowHandle;
             object obj;
-            obj = mainView.GetDataRow(r);
+            obj = mainView.GetDataRow(rowHandle);
             if (obj == null)
             {
                 return;
@@ -620,19 +619,20 @@ namespace MILELIA.subForm
 
             if (dgr != null)
             {
-                DeliveryType detailType = DeliveryType.Retail;
-                // A DelType of 0 opens the note as retail; any other value opens it as wholesale.
+                DeliveryType deliveryType = DeliveryType.Delivery;
+                // A DelType of 0 opens the note as a delivery note; any other value opens it as a
+                // return note.
                 if (dgr.DelType == 0)
                 {
-                    detailType = DeliveryType.Retail;
+                    deliveryType = DeliveryType.Delivery;
                 }
                 else
                 {
-                    detailType = DeliveryType.Wholesales;
+                    deliveryType = DeliveryType.Return;
                 }
                 // ModifyOrLook uses the focused row rather than currentSelectedRowHandle, so it
                 // relies on the click having moved focus to that row.
-                DeliveryFrmEx frm = new DeliveryFrmEx(null, dgr.BillID, activeType, detailType);
+                DeliveryFrmEx frm = new DeliveryFrmEx(null, dgr.BillID, activeType, deliveryType);
                 frm.ShowDialog();
                 frm.Dispose();
             }
