@@ -207,7 +207,7 @@ namespace MILELIA.subForm
                 bool validateResult = true;//验证结果：正常是true,表示验证通过！错误是false，表示验证不通过
 
                 //在这里做数据验证！
-                if (!((BLLBase)BllManager.CustBLL).ValidateTable(custBindingSource.DataSource as DataTable, SoftEnvironment.ErrMsg.GetRecorder()))//如果验证有错误
+                if (!BllManager.CustBLL.ValidateTable(custBindingSource.DataSource as DataTable, SoftEnvironment.ErrMsg.GetRecorder()))//如果验证有错误
                 {
                     validateResult = false;
                     if (SoftEnvironment.ErrMsg.HasError())
@@ -217,9 +217,9 @@ namespace MILELIA.subForm
                         // row is looked up again by CustID so the message can name the customer.
                         if (SoftEnvironment.ErrMsg.ValidateRecord[0].Row != null)//如果出错的原因是由于行
                         {
-                            CustomerDataTable error = custBindingSource.DataSource as CustomerDataTable;
+                            CustomerDataTable customers = custBindingSource.DataSource as CustomerDataTable;
 
-                            CustomerRow row = error.FindByCustID((SoftEnvironment.ErrMsg.ValidateRecord[0].Row as CustomerRow).CustID);
+                            CustomerRow row = customers.FindByCustID((SoftEnvironment.ErrMsg.ValidateRecord[0].Row as CustomerRow).CustID);
                             if (!row.IsCustNameNull())
                             {
                                 XtraMessageBox.Show("客户名称为:“" + row.CustName + "”的行有错误.错误原因:" + SoftEnvironment.ErrMsg.ValidateRecord[0].Message);
@@ -406,16 +406,16 @@ namespace MILELIA.subForm
             }
         }
 
-        private object SetDBValue(Type type, object p)
+        private object SetDBValue(Type type, object value)
         {
             try
             {
                 // Null and DBNull both map to null. The caller turns null into DBNull.Value.
-                if (p == null || DBNull.Value.Equals(p))
+                if (value == null || DBNull.Value.Equals(value))
                 {
                     return null;
                 }
-                return Convert.ChangeType(p, type);
+                return Convert.ChangeType(value, type);
             }
             catch
             {
@@ -423,9 +423,9 @@ namespace MILELIA.subForm
             }
         }
 
-        private object SetDBValue(string fieldName, Type type, object p)
+        private object SetDBValue(string fieldName, Type type, object value)
         {
-            return SetDBValue(type, p);
+            return SetDBValue(type, value);
         }
 
         /// <summary>
