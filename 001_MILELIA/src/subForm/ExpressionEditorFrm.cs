@@ -62,8 +62,7 @@ namespace MILELIA.subForm
                 XtraMessageBox.Show("还没有增加可用公式！");
                 return;
             }
-			string getValue = textEdit1.Text;
-			string result = getValue;
+			string result = textEdit1.Text;
 			// Each caption token in the typed text is swapped for the column name in the button's
 			// Tag, e.g. "[详单.单价]*2" becomes "[UnitPrice]*2". Tokens are matched by exact caption
 			// text, so a hand-typed token must match a caption exactly.
@@ -126,9 +125,9 @@ namespace MILELIA.subForm
 			prodTable.AddProductRow(prodRow);
 			dt.AddDeliveryDetailRow(dr);
 
-			double newVal1;
+			double parsedValue;
 			object retVal = SoftEnvironment.GetMoneyAmount(dr, prodRow, result);
-			if (retVal == null || DBNull.Value.Equals(retVal) || !double.TryParse(retVal.ToString(), out newVal1) || retVal.ToString() == "0")
+			if (retVal == null || DBNull.Value.Equals(retVal) || !double.TryParse(retVal.ToString(), out parsedValue) || retVal.ToString() == "0")
 			{
 				MessageBox.Show("公式有问题，请重新编辑！");
 				textEdit1.SelectAll();

@@ -119,7 +119,7 @@ namespace MILELIA.subForm
             if (bindingSource2.DataSource is ProductTypeDataTable
                 && ((bindingSource2.DataSource as ProductTypeDataTable).Count > 0))
             {
-                ProductTypeRow found = (bindingSource2.DataSource as ProductTypeDataTable).FindByCataID(id) as ProductTypeRow;
+                ProductTypeRow found = (bindingSource2.DataSource as ProductTypeDataTable).FindByCataID(id);
                 e.DisplayText = found != null ? found.CataName : "";
             }
         }
