@@ -434,6 +434,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 namespace DevExpress.XtraGrid.Rows
 {
-    /// <summary>只为 DeliveryFrmEx.4.cs 的 using DevExpress.XtraGrid.Rows 提供此命名空间。</summary>
+    /// <summary>只为 DeliveryFrmEx.SetupAndPrinting.cs 的 using DevExpress.XtraGrid.Rows 提供此命名空间。</summary>
     internal static class NamespaceAnchor { }
 }
