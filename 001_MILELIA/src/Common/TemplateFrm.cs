@@ -339,13 +339,13 @@ namespace MILELIA.Common
 
                 // The context belongs to this window's handle; the handle exists by the time the
                 // form is activated.
-                IntPtr g = ImmGetContext(this.Handle);
-                if (ImmGetOpenStatus(g))
+                IntPtr inputContext = ImmGetContext(this.Handle);
+                if (ImmGetOpenStatus(inputContext))
                 {
                     int iMode = 0;
                     int iSentence = 0;
                     //获取精细状态
-                    bool bSet = ImmGetConversionStatus(g, ref iMode, ref iSentence);
+                    bool bSet = ImmGetConversionStatus(inputContext, ref iMode, ref iSentence);
                     //是否为全角状态
                     if (bSet && (iMode & IME_CMODE_FULLSHAPE) > 0)
                     {
@@ -354,7 +354,7 @@ namespace MILELIA.Common
 
                     }
                 }
-                ImmReleaseContext(this.Handle, g);
+                ImmReleaseContext(this.Handle, inputContext);
             }
             catch
             {

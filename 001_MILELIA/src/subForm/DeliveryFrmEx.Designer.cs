@@ -1,4 +1,4 @@
-// 送货单窗体的设计器部分（原缺失）：声明、布置并连接七个代码文件用到的控件、数据源与事件。
+// 送货单窗体的设计器部分：声明、布置并连接七个代码文件用到的控件、数据源与事件。
 using System;
 using System.ComponentModel;
 using System.Data;

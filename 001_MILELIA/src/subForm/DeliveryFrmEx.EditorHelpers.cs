@@ -208,8 +208,8 @@ namespace MILELIA.subForm
                     // right are considered, and the product column itself is skipped.
                     for (int i = gridView1.FocusedColumn.VisibleIndex + 1; i < columnCount; i++)
                     {
-                        object currencyValue = gridView1.GetRowCellValue(rowHndl, gridView1.VisibleColumns[i]);
-                        if (currencyValue == null || currencyValue == DBNull.Value)
+                        object cellValue = gridView1.GetRowCellValue(rowHndl, gridView1.VisibleColumns[i]);
+                        if (cellValue == null || cellValue == DBNull.Value)
                         {
                             gridView1.FocusedColumn = gridView1.VisibleColumns[i];
                             break;
@@ -291,15 +291,15 @@ namespace MILELIA.subForm
             decimal entirePreferential = curRow.IsEntirePreferentialNull() ? 0M : curRow.EntirePreferential;
             // Example: entire 100, real 60, preferential 10 gives 70, which is partly paid.
             // Real 90 with preferential 10 gives 100, which is settled.
-            decimal test = entirePreferential + realAmount;
+            decimal paidAmount = entirePreferential + realAmount;
             // When the total is 0 and nothing is paid, both the first two tests fail and the
             // third shows the note as unpaid. Overpayment, or a negative total on a return,
             // matches no branch, so the label keeps whatever value it received.
-            if (test > 0M && test < entireAmount)
+            if (paidAmount > 0M && paidAmount < entireAmount)
                 e.Value = "部分收款";
             else if (realAmount + entirePreferential == entireAmount && entireAmount > 0M)
                 e.Value = "已结清";
-            else if (test == 0M)
+            else if (paidAmount == 0M)
                 e.Value = "未收款";
         }
         /// <summary>

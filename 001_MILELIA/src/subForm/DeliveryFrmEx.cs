@@ -288,18 +288,18 @@ namespace MILELIA.subForm
         {
             DataView view = custListBindingSource.List as DataView;
             DataRowView newRow = view.AddNew();
-            CustomerRow bill = (newRow.Row as CustomerRow);
-            bill.CustID = Guid.NewGuid();
-            bill.CustName = newCust;
-            bill.CustAddress = newCustAddress;
-            bill.CustPhone = newPhone;
-            bill.CustLinkMan = newLinkMan;
+            CustomerRow cust = (newRow.Row as CustomerRow);
+            cust.CustID = Guid.NewGuid();
+            cust.CustName = newCust;
+            cust.CustAddress = newCustAddress;
+            cust.CustPhone = newPhone;
+            cust.CustLinkMan = newLinkMan;
             // The customer number comes from SoftEnvironment.CurrentCustNo, and CustABC is built
             // from the name.
-            bill.CustNO = SoftEnvironment.CurrentCustNo;
-            bill.CustABC = SoftEnvironment.GetChinaCapital(newCust);
+            cust.CustNO = SoftEnvironment.CurrentCustNo;
+            cust.CustABC = SoftEnvironment.GetChinaCapital(newCust);
             // A new customer starts with Guid.Empty as its type.
-            bill.CustTypeID =Guid.Empty;
+            cust.CustTypeID =Guid.Empty;
             // EndEdit commits the row at once, so the lookup can find it by its key straight away.
             newRow.EndEdit();
 
@@ -311,13 +311,13 @@ namespace MILELIA.subForm
         {
             DataView view = carBindingSource.List as DataView;
             DataRowView newRow = view.AddNew();
-            BaseInfoRow bill = (newRow.Row as BaseInfoRow);
-            bill.BaseInfoID = Guid.NewGuid();
-            bill.BaseContent = newCarNo;
-            bill.BaseInfoType = "送货车号";
+            BaseInfoRow info = (newRow.Row as BaseInfoRow);
+            info.BaseInfoID = Guid.NewGuid();
+            info.BaseContent = newCarNo;
+            info.BaseInfoType = "送货车号";
             newRow.EndEdit();
 
-            e.NewObject = bill;
+            e.NewObject = info;
 
         }
 
@@ -325,25 +325,25 @@ namespace MILELIA.subForm
         {
             DataView view = empBindingSource.List as DataView;
             DataRowView newRow = view.AddNew();
-            EmployeeRow bill = (newRow.Row as EmployeeRow);
-            bill.EmpID = Guid.NewGuid();
-            bill.EmpName = newEmp;
+            EmployeeRow emp = (newRow.Row as EmployeeRow);
+            emp.EmpID = Guid.NewGuid();
+            emp.EmpName = newEmp;
             newRow.EndEdit();
 
-            e.NewObject = bill;
+            e.NewObject = emp;
         }
 
         private void deliveryMethodBindingSource_AddingNew(object sender, AddingNewEventArgs e)
         {
             DataView view = deliveryMethodBindingSource.List as DataView;
             DataRowView newRow = view.AddNew();
-            BaseInfoRow bill = (newRow.Row as BaseInfoRow);
-            bill.BaseInfoID = Guid.NewGuid();
-            bill.BaseInfoType = "送货方式";
-            bill.BaseContent = newDelMethod;
+            BaseInfoRow info = (newRow.Row as BaseInfoRow);
+            info.BaseInfoID = Guid.NewGuid();
+            info.BaseInfoType = "送货方式";
+            info.BaseContent = newDelMethod;
             newRow.EndEdit();
 
-            e.NewObject = bill;
+            e.NewObject = info;
 
         }
 
@@ -351,13 +351,13 @@ namespace MILELIA.subForm
         {
             DataView view = paymentBindingSource.List as DataView;
             DataRowView newRow = view.AddNew();
-            BaseInfoRow bill = (newRow.Row as BaseInfoRow);
-            bill.BaseInfoID = Guid.NewGuid();
-            bill.BaseInfoType = "付款方式";
-            bill.BaseContent = newPayment;
+            BaseInfoRow info = (newRow.Row as BaseInfoRow);
+            info.BaseInfoID = Guid.NewGuid();
+            info.BaseInfoType = "付款方式";
+            info.BaseContent = newPayment;
             newRow.EndEdit();
 
-            e.NewObject = bill;
+            e.NewObject = info;
         }
 
         private void custBindingSource_AddingNew(object sender, AddingNewEventArgs e)
@@ -406,10 +406,10 @@ namespace MILELIA.subForm
         {
             DataView view = unitBindingSource.List as DataView;
             DataRowView newRow = view.AddNew();
-            BaseInfoRow bill = (newRow.Row as BaseInfoRow);
-            bill.BaseInfoID = Guid.NewGuid();
-            bill.BaseContent = newUnit;
-            bill.BaseInfoType = "单位";
+            BaseInfoRow info = (newRow.Row as BaseInfoRow);
+            info.BaseInfoID = Guid.NewGuid();
+            info.BaseContent = newUnit;
+            info.BaseInfoType = "单位";
             newRow.EndEdit();
 
             e.NewObject = newRow;
@@ -419,10 +419,10 @@ namespace MILELIA.subForm
         {
             DataView view = packBindingSource.List as DataView;
             DataRowView newRow = view.AddNew();
-            BaseInfoRow bill = (newRow.Row as BaseInfoRow);
-            bill.BaseInfoID = Guid.NewGuid();
-            bill.BaseContent = newProdPack;
-            bill.BaseInfoType = "包装";
+            BaseInfoRow info = (newRow.Row as BaseInfoRow);
+            info.BaseInfoID = Guid.NewGuid();
+            info.BaseContent = newProdPack;
+            info.BaseInfoType = "包装";
             newRow.EndEdit();
 
             e.NewObject = newRow;
@@ -432,10 +432,10 @@ namespace MILELIA.subForm
         {
             DataView view = colorBindingSource.List as DataView;
             DataRowView newRow = view.AddNew();
-            BaseInfoRow bill = (newRow.Row as BaseInfoRow);
-            bill.BaseInfoID = Guid.NewGuid();
-            bill.BaseContent = newProdColor;
-            bill.BaseInfoType = "颜色";
+            BaseInfoRow info = (newRow.Row as BaseInfoRow);
+            info.BaseInfoID = Guid.NewGuid();
+            info.BaseContent = newProdColor;
+            info.BaseInfoType = "颜色";
             newRow.EndEdit();
 
             e.NewObject = newRow;
@@ -446,10 +446,10 @@ namespace MILELIA.subForm
         {
             DataView view = materialsBindingSource.List as DataView;
             DataRowView newRow = view.AddNew();
-            BaseInfoRow bill = (newRow.Row as BaseInfoRow);
-            bill.BaseInfoID = Guid.NewGuid();
-            bill.BaseContent = newProdMaterials;
-            bill.BaseInfoType = "材质";
+            BaseInfoRow info = (newRow.Row as BaseInfoRow);
+            info.BaseInfoID = Guid.NewGuid();
+            info.BaseContent = newProdMaterials;
+            info.BaseInfoType = "材质";
             newRow.EndEdit();
 
             e.NewObject = newRow;
