@@ -230,7 +230,7 @@ namespace MILELIA.subForm
         /// the new CostPrice and then recomputes Cost on every detail row for that product. When
         /// GetDetailRowCost gives no value, Cost is set to 0 rather than left as before.
         /// </summary>
-        private void ReComputerCost(DeliveryRow delRow, DeliveryDetailDataTable detailTable, ProductDataTable needModifyProdTable, ProductDataTable tempProdTable)
+        private void RecomputeCost(DeliveryRow delRow, DeliveryDetailDataTable detailTable, ProductDataTable needModifyProdTable, ProductDataTable tempProdTable)
         {
             for (int i = 0; i < needModifyProdTable.Count; i++)
             {
@@ -263,7 +263,7 @@ namespace MILELIA.subForm
         /// cost and go out in resultTable. A null table or no added rows gives false, and
         /// resultTable is left unchanged.
         /// </summary>
-        private bool CheckCoustPrice(DataTable tempProdTable, ref ProductDataTable resultTable)
+        private bool CheckCostPrice(DataTable tempProdTable, ref ProductDataTable resultTable)
         {
             if (tempProdTable == null)
             {
@@ -272,28 +272,28 @@ namespace MILELIA.subForm
             // GetChanges returns a copy. Deleting and accepting rows below therefore leaves
             // tempProdTable unchanged.
             DataTable addTable = tempProdTable.GetChanges(DataRowState.Added);
-            List<Guid> errProdID = new List<Guid>();
+            List<Guid> pricedProdIDs = new List<Guid>();
             if (addTable != null)
             {
-                ProductDataTable newAddTalbe = addTable as ProductDataTable;
+                ProductDataTable addedProducts = addTable as ProductDataTable;
                 for (int j = 0; j < addTable.Rows.Count; j++)
                 {
                     if (!(addTable.Rows[j] as ProductRow).IsCostPriceNull() && ((addTable.Rows[j] as ProductRow).CostPrice > 0))
                     {
-                        errProdID.Add((addTable.Rows[j] as ProductRow).ProdID);
+                        pricedProdIDs.Add((addTable.Rows[j] as ProductRow).ProdID);
                     }
                 }
-                for (int k = 0; k < errProdID.Count; k++)
+                for (int k = 0; k < pricedProdIDs.Count; k++)
                 {
-                    DataRow delRow = newAddTalbe.FindByProdID(errProdID[k]);
-                    delRow.Delete();
+                    DataRow pricedRow = addedProducts.FindByProdID(pricedProdIDs[k]);
+                    pricedRow.Delete();
                 }
                 // AcceptChanges removes the deleted rows, so Count below counts only the kept
                 // products.
-                newAddTalbe.AcceptChanges();
-                if (newAddTalbe.Count > 0)
+                addedProducts.AcceptChanges();
+                if (addedProducts.Count > 0)
                 {
-                    resultTable = newAddTalbe;
+                    resultTable = addedProducts;
                     return true;
                 }
             }
