@@ -196,7 +196,7 @@ namespace MILELIA
 
         private void labelControl1_Click(object sender, EventArgs e)
         {
-            OpenBill(DeliveryType.Out);
+            OpenBill(DeliveryType.Delivery);
         }
 
         private void OpenBill(DeliveryType deliveryType)

@@ -187,7 +187,7 @@ namespace MILELIA.Tests
             {
                 DeliveryDataTable notes = new DeliveryDataTable();
                 DeliveryRow note = (DeliveryRow)notes.NewRow();
-                SoftEnvironment.SetDeliveryRowDefaultValue(note, DeliveryType.Out);
+                SoftEnvironment.SetDeliveryRowDefaultValue(note, DeliveryType.Delivery);
                 notes.Rows.Add(note);
                 BllManager.DelBLL.Update(notes);
                 DeliveryDetailDataTable lines = new DeliveryDetailDataTable();

@@ -41,25 +41,16 @@ namespace MILELIA.Common
     public enum DeliveryType
     {
         Delivery = 0,
-        Out = Delivery,
-        DeliveryBill = Delivery,
-        送货 = Delivery,
-        Retail = Delivery,
-        Return = 1,
-        退货 = Return,
-        退货单 = Return,
-        Wholesales = Return
+        Return = 1
     }
 
     /// <summary>
-    /// 编辑状态。None、NoEdit、ViewStatus、NotActive 都是“浏览、没有未保存的编辑”。
+    /// 编辑状态
     /// </summary>
     public enum EditStatus
     {
+        /// <summary>浏览，没有未保存的编辑</summary>
         None = 0,
-        NoEdit = None,
-        ViewStatus = None,
-        NotActive = None,
         /// <summary>新增中</summary>
         AddNew = 1,
         /// <summary>修改中</summary>

@@ -616,7 +616,7 @@ namespace MILELIA.subForm
                 // at the end of the method, because that final call covers every column except the
                 // discounted amount. The last flag marks a return note.
                 SoftEnvironment.SetDeliveryDetailRow(drDelivery, drDelDetail, drProduct, isModifyWeight, isModifyAmount, isModifyCost,
-                    this.delType == DeliveryType.退货单);
+                    this.delType == DeliveryType.Return);
             }
             // =========自定义列2=============
             if (e.Column == colCustInfo2
@@ -630,7 +630,7 @@ namespace MILELIA.subForm
                 else
                     drProduct.SetCustField2Null();
                 SoftEnvironment.SetDeliveryDetailRow(drDelivery, drDelDetail, drProduct, isModifyWeight, isModifyAmount, isModifyCost,
-                      this.delType == DeliveryType.退货单);
+                      this.delType == DeliveryType.Return);
             }
             // =========自定义列3=============
             if (e.Column == colCustInfo3
@@ -644,7 +644,7 @@ namespace MILELIA.subForm
                 else
                     drProduct.SetCustField3Null();
                 SoftEnvironment.SetDeliveryDetailRow(drDelivery, drDelDetail, drProduct, isModifyWeight, isModifyAmount, isModifyCost,
-                      this.delType == DeliveryType.退货单);
+                      this.delType == DeliveryType.Return);
             }
 
             // =========自定义列4=============
@@ -659,7 +659,7 @@ namespace MILELIA.subForm
                 else
                     drProduct.SetCustField4Null();
                 SoftEnvironment.SetDeliveryDetailRow(drDelivery, drDelDetail, drProduct, isModifyWeight, isModifyAmount, isModifyCost,
-                      this.delType == DeliveryType.退货单);
+                      this.delType == DeliveryType.Return);
             }
             // =========自定义列5=============
             if (e.Column == colCustInfo5
@@ -673,7 +673,7 @@ namespace MILELIA.subForm
                 else
                     drProduct.SetCustField5Null();
                 SoftEnvironment.SetDeliveryDetailRow(drDelivery, drDelDetail, drProduct, isModifyWeight, isModifyAmount, isModifyCost,
-                      this.delType == DeliveryType.退货单);
+                      this.delType == DeliveryType.Return);
             }
 
 
@@ -689,7 +689,7 @@ namespace MILELIA.subForm
                 else
                     drProduct.SetCustField6Null();
                 SoftEnvironment.SetDeliveryDetailRow(drDelivery, drDelDetail, drProduct, isModifyWeight, isModifyAmount, isModifyCost,
-                      this.delType == DeliveryType.退货单);
+                      this.delType == DeliveryType.Return);
             }
 
             // =========重量=============
@@ -715,7 +715,7 @@ namespace MILELIA.subForm
             // by recalculation.
             if (e.Column != colDiscountAmountEx)
                 SoftEnvironment.SetDeliveryDetailRow(drDelivery, drDelDetail, drProduct, isModifyWeight, isModifyAmount, isModifyCost,
-                      this.delType == DeliveryType.退货单);
+                      this.delType == DeliveryType.Return);
         }
         #endregion
         #region ===========快捷键=============

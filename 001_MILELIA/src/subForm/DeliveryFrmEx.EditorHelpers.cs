@@ -363,7 +363,7 @@ namespace MILELIA.subForm
                         }
                         // Returns must carry negative amounts and deliveries must carry
                         // positive ones. A zero amount passes for both types.
-                        if (drow.Amount > 0 && delType == DeliveryType.退货)
+                        if (drow.Amount > 0 && delType == DeliveryType.Return)
                         {
                             gridView1.FocusedRowHandle = rowHandle;
                             if (colQuantity.Visible)
@@ -371,7 +371,7 @@ namespace MILELIA.subForm
                             errMsg.AddRecord(drow, "产品数量不正确。请注意，退货单产品数量请填写小于0的数值。", "Quantity");
                             return false;
                         }
-                        if (drow.Amount < 0 && delType == DeliveryType.送货)
+                        if (drow.Amount < 0 && delType == DeliveryType.Delivery)
                         {
                             gridView1.FocusedRowHandle = rowHandle;
                             if (colQuantity.Visible)

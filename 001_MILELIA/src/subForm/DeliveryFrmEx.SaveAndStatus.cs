@@ -467,7 +467,7 @@ namespace MILELIA.subForm
         /// </summary>
         private void SetControlStatus(EditStatus curStatus)
         {
-            if (curStatus == EditStatus.ViewStatus)
+            if (curStatus == EditStatus.None)
             {
                 tsbAdd.Enabled = true;
                 picAddRow.Enabled = false;

@@ -320,7 +320,7 @@ namespace MILELIA.subForm
         /// <returns></returns>
         private bool IsSaved()
         {
-            if (manager.CurrentStatus != EditStatus.NoEdit)
+            if (manager.CurrentStatus != EditStatus.None)
             {
                 if (XtraMessageBox.Show("需要保存后才能打印，是否保存?", "提示",
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == DialogResult.OK)
@@ -543,7 +543,7 @@ namespace MILELIA.subForm
                     }
                     else
                     {
-                        manager.SetControlEidtStatus(EditStatus.NoEdit);
+                        manager.SetControlEidtStatus(EditStatus.None);
                     }
                 }
                 else
@@ -567,12 +567,12 @@ namespace MILELIA.subForm
                         }
                         else
                         {
-                            manager.SetControlEidtStatus(EditStatus.NoEdit);
+                            manager.SetControlEidtStatus(EditStatus.None);
                         }
                     }
                     else
                     {
-                        manager.SetControlEidtStatus(EditStatus.NoEdit);
+                        manager.SetControlEidtStatus(EditStatus.None);
                     }
 
                 }

@@ -102,7 +102,7 @@ namespace MILELIA.subForm
             // bills (zero or positive) and the other bill type (negative) never appear in the same
             // form.
             delBindingSource.Sort = "DeliveryDate ASC";
-            if (delType == DeliveryType.DeliveryBill)
+            if (delType == DeliveryType.Delivery)
                 delBindingSource.Filter = "EntireAmount >= 0.00";
             else
                 delBindingSource.Filter = "EntireAmount < 0.00";
@@ -173,7 +173,7 @@ namespace MILELIA.subForm
         private void tsbFirst_Click(object sender, EventArgs e)
         {
             delBindingSource.MoveFirst();
-            SetControlStatus(EditStatus.NotActive);
+            SetControlStatus(EditStatus.None);
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace MILELIA.subForm
         private void tsbLast_Click(object sender, EventArgs e)
         {
             delBindingSource.MoveLast();
-            SetControlStatus(EditStatus.NotActive);
+            SetControlStatus(EditStatus.None);
         }
         /// <summary>
         /// 3。上一张
@@ -194,7 +194,7 @@ namespace MILELIA.subForm
         private void tsbPre_Click(object sender, EventArgs e)
         {
             delBindingSource.MovePrevious();
-            SetControlStatus(EditStatus.NotActive);
+            SetControlStatus(EditStatus.None);
         }
         /// <summary>
         /// 4。下一张
@@ -204,7 +204,7 @@ namespace MILELIA.subForm
         private void tsbNext_Click(object sender, EventArgs e)
         {
             delBindingSource.MoveNext();
-            SetControlStatus(EditStatus.NotActive);
+            SetControlStatus(EditStatus.None);
         }
 
         /// <summary>
@@ -398,7 +398,7 @@ namespace MILELIA.subForm
                 if (this.delBindingSource.Count > 0)
                     DevExpress.XtraEditors.XtraMessageBox.Show("共找到" + delBindingSource.Count.ToString()
                                                                                         + "条单据,请点击“上张”、“下张”按钮查看");
-                SetControlStatus(EditStatus.NotActive);
+                SetControlStatus(EditStatus.None);
             }
             // The dialog is disposed by hand because a form shown with ShowDialog is not disposed
             // when it closes.

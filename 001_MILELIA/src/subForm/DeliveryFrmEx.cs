@@ -177,7 +177,7 @@ namespace MILELIA.subForm
             {
                 // While a note is being added or edited its lines are not read again, so lines not
                 // yet saved stay in the grid.
-                if (manager.CurrentStatus == EditStatus.NoEdit)
+                if (manager.CurrentStatus == EditStatus.None)
                 {
                     Guid curdeliveryPK = ((delBindingSource.Current as DataRowView).Row as DeliveryRow).BillID;
                     DeliveryDetailDataTable detailTable = BllManager.DelDetailBLL.GetDeliveryDetailsByDeliveryID(curdeliveryPK);
@@ -398,7 +398,7 @@ namespace MILELIA.subForm
             DeliveryDetailRow detail = (newRow.Row as DeliveryDetailRow);
             // The detail is tied to the current note, and it is marked as a return when delType is
             // 退货单. A note must be current when a detail is added.
-            SoftEnvironment.SetEmptyDeliveryDetailRow((delBindingSource.Current as DataRowView).Row as DeliveryRow, detail, null, delType == DeliveryType.退货单);
+            SoftEnvironment.SetEmptyDeliveryDetailRow((delBindingSource.Current as DataRowView).Row as DeliveryRow, detail, null, delType == DeliveryType.Return);
             e.NewObject = newRow;
         }
 
