@@ -19,7 +19,6 @@ using static DataEntity.SysConfig;
 using BusinessLogicLayer;
 using static BusinessLogicLayer.SysConfigManager;
 
-using CommonHelper;
 using DevExpress.XtraEditors;
 
 namespace MILELIA

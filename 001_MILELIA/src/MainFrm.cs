@@ -4,7 +4,6 @@ using MILELIA.Common;
 using DevExpress.XtraNavBar;
 using System.Data.OleDb;
 using DevExpress.Utils;
-using MILELIA.GUII.DelBill;
 
 namespace MILELIA
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using CommonHelper;
 namespace MILELIA.Common
 {
     /// <summary> 窗体父类

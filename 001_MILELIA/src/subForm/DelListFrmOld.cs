@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using static DataEntity.DataCollect;
 using static DataEntity.SysConfig;
-using BusinessLogicLayer.SqlServerDALOptimize;
 using BusinessLogicLayer;
 using MILELIA.Common;
 using System.Data;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraEditors;
 using DataEntity;
-using CommonHelper;
 using BusinessLogicLayer;
 using static DataEntity.DataCollect;
 using DevExpress.XtraGrid.Columns;

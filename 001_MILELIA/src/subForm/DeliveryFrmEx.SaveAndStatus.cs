@@ -10,7 +10,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
 using BusinessLogicLayer;
-using CommonHelper;
 using static DataEntity.DataCollect;
 using MILELIA.Common;
 

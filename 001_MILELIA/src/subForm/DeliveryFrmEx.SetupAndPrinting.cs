@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BusinessLogicLayer;
-using CommonHelper;
 using DataEntity;
 using static DataEntity.DataCollect;
-using DataEntity.QueryCondition;
-using DataEntity.Reports;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -16,8 +13,6 @@ using DevExpress.XtraGrid.Rows;
 using FastReport;
 using MILELIA.Common;
 using MILELIA.Properties;
-using MILELIA.HelpFrm;
-using FastReportColumn = DataEntity.Reports.FastReportColumn;
 
 namespace MILELIA.subForm
 {

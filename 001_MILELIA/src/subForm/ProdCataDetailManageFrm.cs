@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MILELIA.Common;
-using DataEntity.LowerTable;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 using static DataEntity.DataCollect;

@@ -8,7 +8,6 @@ using MILELIA.Common;
 using static DataEntity.DataCollect;
 using DataEntity;
 using BusinessLogicLayer;
-using MILELIA.Common.WaitWindow;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
