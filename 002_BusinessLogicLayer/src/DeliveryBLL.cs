@@ -53,9 +53,9 @@ namespace BusinessLogicLayer
         /// </summary>
         /// <param name="status"></param>
         /// <returns></returns>
-        public DeliveryDataTable GetDeliveriesByStaus(string status)
+        public DeliveryDataTable GetDeliveriesByStatus(string status)
         {
-            return Ada.GetDeliveriesBySataus(status);
+            return Ada.GetDeliveriesByStatus(status);
         }
 
         /// <summary>

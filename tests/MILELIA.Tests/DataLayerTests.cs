@@ -81,8 +81,8 @@ namespace MILELIA.Tests
             Assert.Equal(cust.CustID, Row<DataCollect.DeliveryRow>(found, 0).CustID);
             Assert.Equal(123.45m, Row<DataCollect.DeliveryRow>(found, 0).EntireAmount);
             Assert.Equal(new DateTime(2026, 3, 5), Row<DataCollect.DeliveryRow>(found, 0).DeliveryDate);
-            Assert.Contains(Rows<DataCollect.DeliveryRow>(BllManager.DelBLL.GetDeliveriesByStaus(BllStatus.Normal)), r => r.BillID == note.BillID);
-            Assert.DoesNotContain(Rows<DataCollect.DeliveryRow>(BllManager.DelBLL.GetDeliveriesByStaus(BllStatus.Canceled)), r => r.BillID == note.BillID);
+            Assert.Contains(Rows<DataCollect.DeliveryRow>(BllManager.DelBLL.GetDeliveriesByStatus(BllStatus.Normal)), r => r.BillID == note.BillID);
+            Assert.DoesNotContain(Rows<DataCollect.DeliveryRow>(BllManager.DelBLL.GetDeliveriesByStatus(BllStatus.Canceled)), r => r.BillID == note.BillID);
             var saved = Rows<DataCollect.DeliveryDetailRow>(BllManager.DelDetailBLL.GetDeliveryDetails()).Where(r => !r.IsNull("BillID") && r.BillID == note.BillID).ToList();
             Assert.Equal(30m, saved.Sum(r => r.Amount));
         }

@@ -82,7 +82,7 @@ namespace Business.DataCollectTableAdapters
     {
         public DeliveryTableAdapter() : base(false) { }
 
-        public DeliveryDataTable GetDeliveriesBySataus(string BillStatus)
+        public DeliveryDataTable GetDeliveriesByStatus(string BillStatus)
         {
             return Where("[BillStatus] = ?", BillStatus);
         }
