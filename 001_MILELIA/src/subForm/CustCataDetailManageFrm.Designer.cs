@@ -1,4 +1,4 @@
-// 新写的窗体（原程序缺少）：客户分类的新增与修改，仿 ProdCataDetailManageFrm.Designer.cs
+// 客户分类的新增与修改窗体的设计器部分。
 namespace MILELIA.subForm
 {
     partial class CustCataDetailManageFrm

@@ -1,4 +1,4 @@
-// 新写的窗体（原程序缺少）：客户（供应商）分类的新增与修改，照 ProdCataDetailManageFrm 的样子。
+// 客户（供应商）分类的新增与修改。
 using System;
 using System.Collections.Generic;
 using System.Data;

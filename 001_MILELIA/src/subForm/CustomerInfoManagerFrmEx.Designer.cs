@@ -1,4 +1,4 @@
-// 新写的窗体（原程序缺少）：CustomerInfoManagerFrmEx 的设计器部分。
+// CustomerInfoManagerFrmEx 的设计器部分。
 namespace MILELIA.subForm
 {
     partial class CustomerInfoManagerFrmEx

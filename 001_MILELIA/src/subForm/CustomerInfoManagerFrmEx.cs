@@ -1,4 +1,4 @@
-// 新写的窗体（原程序缺少）：新增、修改一个客户，按 CustomerManageFrmEx 的调用写成。
+// 新增、修改一个客户。
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -33,7 +33,7 @@ namespace MILELIA.subForm
             label2.Text = label2.Text.Replace("客户", SoftEnvironment.CustCaption);
             label7.Text = SoftEnvironment.SalesManCaption;
             label8.Text = SoftEnvironment.DelNoteCaption;
-            // This overwrites the text just produced by the replacement on line 40, so label5
+            // This overwrites the text produced by the 客户 replacement above, so label5
             // always shows the car number caption, not a customer caption.
             label5.Text = SoftEnvironment.DelCarNOCaption;
 

@@ -1,4 +1,4 @@
-// 新写的窗体（原程序缺少）：SupplierInfoManagerFrm 的设计器部分（控件都在 CustomerInfoManagerFrmEx 中）。
+// SupplierInfoManagerFrm 的设计器部分（控件都在 CustomerInfoManagerFrmEx 中）。
 namespace MILELIA.subForm
 {
     partial class SupplierInfoManagerFrm

@@ -1,4 +1,4 @@
-// 新写的窗体（原程序缺少）：新增、修改一个供应商，与客户信息窗体相同，只是组织类型和BLL不同。
+// 新增、修改一个供应商，与客户信息窗体相同，只是组织类型和BLL不同。
 using System;
 using System.Windows.Forms;
 using BusinessLogicLayer;
