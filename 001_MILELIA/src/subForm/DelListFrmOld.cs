@@ -319,28 +319,28 @@ namespace MILELIA.subForm
                     {
                         List<Guid> guids = new List<Guid>();
                         //拼凑结果过滤
-                        string f = "BillID IN (";
+                        string inClause = "BillID IN (";
                         for (int i = 0; i < itemsTable.Count; i++)
                         {
                             if (!guids.Contains(itemsTable[i].BillID))
                             {
                                 guids.Add(itemsTable[i].BillID);
-                                f = f + "CONVERT('" + itemsTable[i].BillID.ToString() + "', 'System.Guid')";
-                                f += ",";
+                                inClause = inClause + "CONVERT('" + itemsTable[i].BillID.ToString() + "', 'System.Guid')";
+                                inClause += ",";
                             }
                         }
                         // Drops the trailing comma left by the loop. At least one ID is always
                         // appended here because the table was checked to be non-empty, so the list
                         // is never just "BillID IN".
-                        f = f.Substring(0, f.Length - 1);
-                        f += ")";
+                        inClause = inClause.Substring(0, inClause.Length - 1);
+                        inClause += ")";
                         if (filter != null && filter != "")
                         {
-                            filter = filter + " AND (" + f + ") ";
+                            filter = filter + " AND (" + inClause + ") ";
                         }
                         else
                         {
-                            filter = filter + "(" + f + ") ";
+                            filter = filter + "(" + inClause + ") ";
                         }
                     }
                     else
@@ -1417,8 +1417,7 @@ namespace MILELIA.subForm
 
         private void tsbBaseStyle_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string templateName = "送货单列表（基本型）.frx";
-            PreviewList(templateName);
+            PreviewList("送货单列表（基本型）.frx");
             
 
         }
@@ -1462,15 +1461,13 @@ namespace MILELIA.subForm
 
         private void tsbProfession_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string templateName = "送货单列表（专业型）.frx";
-            PreviewList(templateName);
+            PreviewList("送货单列表（专业型）.frx");
 
         }
 
         private void tsbProfessionByCust_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string templateName = "送货单列表（专业型按客户分页）.frx";
-            PreviewList(templateName);
+            PreviewList("送货单列表（专业型按客户分页）.frx");
         }
 
         private void tsmProfessionByCust_Click(object sender, EventArgs e)
@@ -1553,10 +1550,10 @@ namespace MILELIA.subForm
             this.cmbSalesMan.Properties.DataSource = eTable;
             this.cmbSalesMan.Properties.DisplayMember = "EmpName";
             this.cmbSalesMan.Properties.ValueMember = "EmpID";
-            LookUpColumnInfo c1 = new LookUpColumnInfo("EmpID"); c1.Visible = false;
+            LookUpColumnInfo empIDColumn = new LookUpColumnInfo("EmpID"); empIDColumn.Visible = false;
 
-            LookUpColumnInfo c2 = new LookUpColumnInfo("EmpName"); c2.Visible = true;
-            cmbSalesMan.Properties.Columns.AddRange(new LookUpColumnInfo[] { c1, c2 });
+            LookUpColumnInfo empNameColumn = new LookUpColumnInfo("EmpName"); empNameColumn.Visible = true;
+            cmbSalesMan.Properties.Columns.AddRange(new LookUpColumnInfo[] { empIDColumn, empNameColumn });
             this.cmbSalesMan.Properties.ShowHeader = false;
 
 
@@ -1568,10 +1565,10 @@ namespace MILELIA.subForm
             this.cmbDelCarNo.Properties.DataSource = bTable;
             this.cmbDelCarNo.Properties.DisplayMember = "BaseContent";
             this.cmbDelCarNo.Properties.ValueMember = "BaseInfoID";
-            LookUpColumnInfo cc1 = new LookUpColumnInfo("BaseInfoID"); cc1.Visible = false;
+            LookUpColumnInfo carIDColumn = new LookUpColumnInfo("BaseInfoID"); carIDColumn.Visible = false;
 
-            LookUpColumnInfo cc2 = new LookUpColumnInfo("BaseContent"); cc2.Visible = true;
-            cmbDelCarNo.Properties.Columns.AddRange(new LookUpColumnInfo[] { cc1, cc2 });
+            LookUpColumnInfo carNameColumn = new LookUpColumnInfo("BaseContent"); carNameColumn.Visible = true;
+            cmbDelCarNo.Properties.Columns.AddRange(new LookUpColumnInfo[] { carIDColumn, carNameColumn });
             this.cmbDelCarNo.Properties.ShowHeader = false;
 
             // The filter is applied once here, before the change handlers are attached below, so
