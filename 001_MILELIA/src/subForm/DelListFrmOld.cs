@@ -1518,7 +1518,7 @@ namespace MILELIA.subForm
             SetCaption();
             customerDataTableBindingSource.DataSource = BllManager.CustBLL.GetCustomers();
             delBindingSource.DataSource = BllManager.DelBLL.GetDeliveries();
-            // Mono 的 BindingSource 只对能排序的列表设置排序，故在装入数据后设置（原在设计器中）
+            // Mono 的 BindingSource 只对能排序的列表设置排序，故在装入数据后设置
             delBindingSource.Sort = "DeliveryDate DESC";
             prodBindingSource.DataSource = BllManager.ProdBLL.GetProductInfos();
             CustomerDataTable cTable = customerDataTableBindingSource.DataSource as CustomerDataTable;

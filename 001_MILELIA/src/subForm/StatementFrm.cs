@@ -300,12 +300,12 @@ namespace MILELIA.subForm
         private void btnFilter_Click(object sender, EventArgs e)
         {
             string filterString = null;
-            string temp;
+            string escapedValue;
             //---客户
             if (lkCustName2.EditValue != System.DBNull.Value && lkCustName2.EditValue != null && lkCustName2.EditValue.ToString() != "" && lkCustName2.EditValue.ToString() != "不限")
             {
-                temp = EscapeFilterValue(lkCustName2.EditValue.ToString());
-                filterString = "(CustName = '" + temp + "')";
+                escapedValue = EscapeFilterValue(lkCustName2.EditValue.ToString());
+                filterString = "(CustName = '" + escapedValue + "')";
             }
 
             //---日期
@@ -423,16 +423,16 @@ namespace MILELIA.subForm
             //------产品
             if (lkProdName.EditValue != System.DBNull.Value && lkProdName.EditValue != null && lkProdName.EditValue.ToString() != "" && lkProdName.EditValue.ToString() != "不限")
             {
-                temp = EscapeLikeValue(lkProdName.EditValue.ToString());
+                escapedValue = EscapeLikeValue(lkProdName.EditValue.ToString());
                 if (filterString != null && filterString != "")
                 {
                     // The product filter is a substring match on ProdName, so choosing "螺丝" also
                     // keeps a row whose name is "螺丝钉".
-                    filterString = filterString + " AND (ProdName LIKE '*" + temp + "*')";
+                    filterString = filterString + " AND (ProdName LIKE '*" + escapedValue + "*')";
                 }
                 else
                 {
-                    filterString = filterString + "  (ProdName LIKE '*" + temp + "*')";
+                    filterString = filterString + "  (ProdName LIKE '*" + escapedValue + "*')";
                 }
             }
 
@@ -488,41 +488,41 @@ namespace MILELIA.subForm
             //-----业务员
             if (System.DBNull.Value != cmbSalesMan.EditValue && cmbSalesMan.EditValue != null && cmbSalesMan.EditValue.ToString() != "" && cmbSalesMan.EditValue.ToString() != "不限")
             {
-                temp = EscapeFilterValue(cmbSalesMan.EditValue.ToString());
+                escapedValue = EscapeFilterValue(cmbSalesMan.EditValue.ToString());
                 if (filterString != null && filterString != "")
                 {
-                    filterString = filterString + " AND (SalesMan = '" + temp + "')";
+                    filterString = filterString + " AND (SalesMan = '" + escapedValue + "')";
                 }
                 else
                 {
-                    filterString = filterString + " (SalesMan = '" + temp + "')";
+                    filterString = filterString + " (SalesMan = '" + escapedValue + "')";
                 }
             }
             //------送货车号
             if (System.DBNull.Value != cmbCarNO.EditValue && cmbCarNO.EditValue != null && cmbCarNO.EditValue.ToString() != "" && cmbCarNO.EditValue.ToString() != "不限")
             {
-                temp = EscapeFilterValue(cmbCarNO.EditValue.ToString());
+                escapedValue = EscapeFilterValue(cmbCarNO.EditValue.ToString());
                 if (filterString != null && filterString != "")
                 {
-                    filterString = filterString + " AND (CarNO = '" + temp + "')";
+                    filterString = filterString + " AND (CarNO = '" + escapedValue + "')";
                 }
                 else
                 {
-                    filterString = filterString + "  (CarNO = '" + temp + "')";
+                    filterString = filterString + "  (CarNO = '" + escapedValue + "')";
                 }
             }
             //-----合同号
             if (txtAugreementNO.Text != null && txtAugreementNO.Text != "")
             {
-                temp = EscapeLikeValue(txtAugreementNO.Text);
+                escapedValue = EscapeLikeValue(txtAugreementNO.Text);
 
                 if (filterString != null && filterString != "")
                 {
-                    filterString = filterString + " AND (AgreementNO LIKE '*" + temp + "*')";
+                    filterString = filterString + " AND (AgreementNO LIKE '*" + escapedValue + "*')";
                 }
                 else
                 {
-                    filterString = filterString + "  (AgreementNO LIKE '*" + temp + "*')";
+                    filterString = filterString + "  (AgreementNO LIKE '*" + escapedValue + "*')";
                 }
             }
 
@@ -606,22 +606,22 @@ namespace MILELIA.subForm
         {
             int rowHandle;
             rowHandle = mainView.FocusedRowHandle;
-            object obj;
-            obj = mainView.GetDataRow(rowHandle);
-            if (obj == null)
+            object dataRow;
+            dataRow = mainView.GetDataRow(rowHandle);
+            if (dataRow == null)
             {
                 return;
             }
 
-            MergeDelDetailRow dgr;
-            dgr = obj as MergeDelDetailRow;
+            MergeDelDetailRow detailRow;
+            detailRow = dataRow as MergeDelDetailRow;
 
-            if (dgr != null)
+            if (detailRow != null)
             {
                 DeliveryType deliveryType = DeliveryType.Delivery;
                 // A DelType of 0 opens the note as a delivery note; any other value opens it as a
                 // return note.
-                if (dgr.DelType == 0)
+                if (detailRow.DelType == 0)
                 {
                     deliveryType = DeliveryType.Delivery;
                 }
@@ -631,7 +631,7 @@ namespace MILELIA.subForm
                 }
                 // ModifyOrLook uses the focused row rather than currentSelectedRowHandle, so it
                 // relies on the click having moved focus to that row.
-                DeliveryFrmEx frm = new DeliveryFrmEx(null, dgr.BillID, activeType, deliveryType);
+                DeliveryFrmEx frm = new DeliveryFrmEx(null, detailRow.BillID, activeType, deliveryType);
                 frm.ShowDialog();
                 frm.Dispose();
             }
@@ -694,8 +694,7 @@ namespace MILELIA.subForm
 
         private void tsbBaseStyle_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            string templateName = "对账单（基本型）.frx";
-            PreviewList(templateName);
+            PreviewList("对账单（基本型）.frx");
         }
 
         /// <summary>
@@ -710,16 +709,16 @@ namespace MILELIA.subForm
                 DataSet ds;
                 //送货表
 
-                DataTable dltemp;
+                DataTable detailTable;
                 // Reads the binding source's current view, so the report shows exactly the rows
                 // left by the active filter and sort. ToTable copies those rows into a standalone
                 // table that can be registered with the report.
                 DataView dv = this.delDetailBingingSource.List as DataView;
 
-                dltemp = dv.ToTable();
+                detailTable = dv.ToTable();
 
                 ds = new DataSet();
-                ds.Tables.Add(dltemp);
+                ds.Tables.Add(detailTable);
                 // The template is found under templateDir by file name. If the file is missing or
                 // a report error occurs, the exception is shown in a message box instead of
                 // closing the form.
@@ -739,14 +738,12 @@ namespace MILELIA.subForm
         }
         private void tsbProfession1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            string templateName = "对账单（专业型1）.frx";
-            PreviewList(templateName);
+            PreviewList("对账单（专业型1）.frx");
         }
 
         private void tsbProfession2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            string templateName = "对账单（专业型2）.frx";
-            PreviewList(templateName);
+            PreviewList("对账单（专业型2）.frx");
         }
 
         private void tsmProfession2_Click(object sender, EventArgs e)
@@ -777,7 +774,7 @@ namespace MILELIA.subForm
             // bound.
             SetCaption();
             delDetailBingingSource.DataSource = BllManager.MergeDels.GetMergeDels();
-            // Mono 的 BindingSource 只对能排序的列表设置排序，故在装入数据后设置（原在设计器中）
+            // Mono 的 BindingSource 只对能排序的列表设置排序，故在装入数据后设置
             this.delDetailBingingSource.Sort = "CustName ASC,DeliveryDate Desc,BillNO DESC";
             prodBindingSource.DataSource = BllManager.SimpleProdBLL.GetSimpleProducts();
             custBindingSource.DataSource = BllManager.CustBLL.GetCustomers();
