@@ -134,7 +134,7 @@ namespace MILELIA.subForm
 				return;
 			}
 
-			DataRow tempRow;
+			DataRow formulaRow;
 
             // Single quotes are doubled to escape them in the Select filter. Duplicates are found
             // by the translated expression, so the same formula written two ways is added only
@@ -142,13 +142,13 @@ namespace MILELIA.subForm
             if (table.Select("expression = '" + result.Replace("'", "''") + "'") == null ||
                 table.Select("expression = '" + result.Replace("'", "''") + "'").Length < 1)
             {
-                tempRow = table.NewRow();
+                formulaRow = table.NewRow();
                 // Column 0 holds the caption form the user typed, and column 1 holds the form that
                 // is evaluated.
-                tempRow[0] = textEdit1.Text;
-                tempRow[1] = result;
+                formulaRow[0] = textEdit1.Text;
+                formulaRow[1] = result;
                 // New formulas go to the top of the list.
-                table.Rows.InsertAt(tempRow, 0);
+                table.Rows.InsertAt(formulaRow, 0);
             }
 
 			// OK is returned even when the formula already existed and no row was added.

@@ -249,15 +249,14 @@ namespace MILELIA.subForm
             // typed values.
             this.bindingSource1.EndEdit();
             // 清空的父类存为 Guid.Empty，与新分类一样是顶层分类
-            if (this.bindingSource1.Current is DataRowView v && v.Row.IsNull("ParentCataID")) v.Row["ParentCataID"] = Guid.Empty;
+            if (this.bindingSource1.Current is DataRowView rowView && rowView.Row.IsNull("ParentCataID")) rowView.Row["ParentCataID"] = Guid.Empty;
             // needParams[0] carries the table from this step to ValidateParams and SaveData.
             needParams[0] = this.bindingSource1.DataSource;
             return true;
         }
         private bool ValidateParams(object[] needParams, ValidateOperResult errMsg)
         {
-            ProductTypeDataTable dt = needParams[0] as ProductTypeDataTable;
-            return BllManager.ProdTypeBLL.ValidateTable(dt, SoftEnvironment.ErrMsg.GetRecorder());
+            return BllManager.ProdTypeBLL.ValidateTable(needParams[0] as ProductTypeDataTable, SoftEnvironment.ErrMsg.GetRecorder());
         }
         private bool SaveData(object[] needParams)
         {
