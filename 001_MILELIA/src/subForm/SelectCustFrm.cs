@@ -36,9 +36,9 @@ namespace MILELIA.subForm
 
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {
-            string t = txtSearch.Text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
-            gridView1.ActiveFilter.NonColumnFilter = t.Length == 0 ? ""
-                : string.Format("CustName LIKE '%{0}%' OR CustABC LIKE '%{0}%' OR CustNO LIKE '%{0}%' OR CustLinkMan LIKE '%{0}%' OR CustPhone LIKE '%{0}%'", t);
+            string searchText = txtSearch.Text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
+            gridView1.ActiveFilter.NonColumnFilter = searchText.Length == 0 ? ""
+                : string.Format("CustName LIKE '%{0}%' OR CustABC LIKE '%{0}%' OR CustNO LIKE '%{0}%' OR CustLinkMan LIKE '%{0}%' OR CustPhone LIKE '%{0}%'", searchText);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -37,9 +37,9 @@ namespace MILELIA.subForm
 
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {
-            string t = txtSearch.Text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
-            gridView1.ActiveFilter.NonColumnFilter = t.Length == 0 ? ""
-                : string.Format("ProdName LIKE '%{0}%' OR ProdABC LIKE '%{0}%' OR ProdNO LIKE '%{0}%' OR Barcode LIKE '%{0}%'", t);
+            string searchText = txtSearch.Text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
+            gridView1.ActiveFilter.NonColumnFilter = searchText.Length == 0 ? ""
+                : string.Format("ProdName LIKE '%{0}%' OR ProdABC LIKE '%{0}%' OR ProdNO LIKE '%{0}%' OR Barcode LIKE '%{0}%'", searchText);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
