@@ -193,17 +193,12 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "ProdUnit";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "ProdUnit");
                     return;
                 }
                 else
                 {
-                    string expr = "ProdUnit";
-                    DeliveryDetailRow dr = (e.Row as System.Data.DataRowView).Row as DeliveryDetailRow;
-                    this.SetProdPropertyValue(e, expr);
+                    this.SetProdPropertyValue(e, "ProdUnit");
                     return;
                 }
             }
@@ -211,16 +206,12 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "ProdColor";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "ProdColor");
                     return;
                 }
                 else
                 {
-                    string expr = "ProdColor";
-                    this.SetProdPropertyValue(e, expr);
+                    this.SetProdPropertyValue(e, "ProdColor");
                     return;
                 }
             }
@@ -228,16 +219,12 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "ProdPack";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "ProdPack");
                     return;
                 }
                 else
                 {
-                    string Expr = "ProdPack";
-                    this.SetProdPropertyValue(e, Expr);
+                    this.SetProdPropertyValue(e, "ProdPack");
                     return;
                 }
             }
@@ -245,16 +232,12 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "ProdMaterials";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "ProdMaterials");
                     return;
                 }
                 else
                 {
-                    string Expr = "ProdMaterials";
-                    this.SetProdPropertyValue(e, Expr);
+                    this.SetProdPropertyValue(e, "ProdMaterials");
                     return;
                 }
             }
@@ -262,10 +245,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "ProdSpec";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "ProdSpec");
                     return;
                 }
                 else
@@ -284,10 +264,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "ProdWeight";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "ProdWeight");
                     return;
                 }
                 else
@@ -304,10 +281,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "CostPrice";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "CostPrice");
                     return;
                 }
                 else
@@ -324,10 +298,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "CustField1";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "CustField1");
                     return;
                 }
                 else
@@ -344,10 +315,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "CustField2";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "CustField2");
                     return;
                 }
                 else
@@ -364,10 +332,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "CustField3";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "CustField3");
                     return;
                 }
                 else
@@ -384,10 +349,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "CustField4";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "CustField4");
                     return;
                 }
                 else
@@ -404,10 +366,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "CustField5";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "CustField5");
                     return;
                 }
                 else
@@ -424,10 +383,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "CustField6";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "CustField6");
                     return;
                 }
                 else
@@ -445,10 +401,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "SupplierID";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "SupplierID");
                     return;
                 }
                 else
@@ -462,10 +415,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "ProdID";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "ProdID");
                     return;
                 }
                 else
@@ -484,10 +434,7 @@ namespace MILELIA.subForm
             {
                 if (e.IsGetData)
                 {
-                    string expr = "Barcode";
-                    object val;
-                    val = this.GetProdPropertyValueByProdID(e, expr);
-                    e.Value = val;
+                    e.Value = this.GetProdPropertyValueByProdID(e, "Barcode");
                     return;
                 }
                 else
@@ -515,7 +462,7 @@ namespace MILELIA.subForm
             DeliveryDetailRow drDelDetail = null;
             // New-item or group rows give a null data row. Without this return, the casts below
             // would act on nothing.
-            DataRow dr = gridView1.GetDataRow(e.RowHandle) as DataRow;
+            DataRow dr = gridView1.GetDataRow(e.RowHandle);
             if (dr == null)
             {
                 return;
@@ -727,11 +674,11 @@ namespace MILELIA.subForm
             // visible column.
             if (e.KeyValue == 40)
             {
-                int visitRow = this.gridView1.GetVisibleIndex(this.gridView1.FocusedRowHandle);
-                int nextvisitrow = this.gridView1.GetNextVisibleRow(visitRow);
+                int visibleIndex = this.gridView1.GetVisibleIndex(this.gridView1.FocusedRowHandle);
+                int nextVisibleRow = this.gridView1.GetNextVisibleRow(visibleIndex);
                 // GetNextVisibleRow returns a negative value when there is no row below the
                 // focused one.
-                if (nextvisitrow < 0)
+                if (nextVisibleRow < 0)
                 {
                     if (manager.CurrentStatus == EditStatus.AddNew
                         || manager.CurrentStatus == EditStatus.Editing
@@ -833,8 +780,7 @@ namespace MILELIA.subForm
                         (((item as System.Data.DataRowView).Row) as CustomerRow).CustAddress = txtCustAddress.Text;
                     }
                     (((item as System.Data.DataRowView).Row) as CustomerRow).CustTypeID = Guid.Empty;
-                    Guid id = (((item as System.Data.DataRowView).Row) as CustomerRow).CustID;
-                    this.custLookUpEditor.EditValue = id;
+                    this.custLookUpEditor.EditValue = (((item as System.Data.DataRowView).Row) as CustomerRow).CustID;
                 }
             }
             else
@@ -890,8 +836,7 @@ namespace MILELIA.subForm
                         (((item as System.Data.DataRowView).Row) as CustomerRow).CustAddress = txtCustAddress.Text;
                     }
                     (((item as System.Data.DataRowView).Row) as CustomerRow).CustTypeID = Guid.Empty;
-                    Guid id = (((item as System.Data.DataRowView).Row) as CustomerRow).CustID;
-                    this.custLookUpEditor.EditValue = id;
+                    this.custLookUpEditor.EditValue = (((item as System.Data.DataRowView).Row) as CustomerRow).CustID;
                 }
             }
             else
@@ -946,8 +891,7 @@ namespace MILELIA.subForm
                         (((item as System.Data.DataRowView).Row) as CustomerRow).CustAddress = txtCustAddress.Text;
                     }
                     (((item as System.Data.DataRowView).Row) as CustomerRow).CustTypeID = Guid.Empty;
-                    Guid id = (((item as System.Data.DataRowView).Row) as CustomerRow).CustID;
-                    this.custLookUpEditor.EditValue = id;
+                    this.custLookUpEditor.EditValue = (((item as System.Data.DataRowView).Row) as CustomerRow).CustID;
                 }
             }
             else

@@ -397,7 +397,7 @@ namespace MILELIA.subForm
             DataRowView newRow = view.AddNew();
             DeliveryDetailRow detail = (newRow.Row as DeliveryDetailRow);
             // The detail is tied to the current note, and it is marked as a return when delType is
-            // 退货单. A note must be current when a detail is added.
+            // Return. A note must be current when a detail is added.
             SoftEnvironment.SetEmptyDeliveryDetailRow((delBindingSource.Current as DataRowView).Row as DeliveryRow, detail, null, delType == DeliveryType.Return);
             e.NewObject = newRow;
         }
@@ -469,20 +469,20 @@ namespace MILELIA.subForm
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {
 
-                int curSource = (sender as BindingSource).Count;
+                int count = (sender as BindingSource).Count;
                 // An item appended at the end gives Count - NewIndex == 1, and the position is
                 // left as it is. Only an insertion before the last row moves the cursor.
-                if (curSource - e.NewIndex > 1)
+                if (count - e.NewIndex > 1)
                 {
                     (sender as BindingSource).Position = e.NewIndex;
                 }
             }
             else if (e.ListChangedType == ListChangedType.ItemDeleted)
             {
-                int curSource = (sender as BindingSource).Count;
+                int count = (sender as BindingSource).Count;
                 // If Count equals NewIndex, the deleted row was the last one, so there is no row
                 // at that index to select.
-                if (curSource > e.NewIndex)
+                if (count > e.NewIndex)
                 {
                     (sender as BindingSource).Position = e.NewIndex;
                 }
@@ -507,7 +507,7 @@ namespace MILELIA.subForm
             // The typed text is kept in a field because the AddingNew handler reads it from there.
             // The handler itself has no access to the event's text.
             newCust = e.DisplayValue.ToString();
-            DataRowView newRow = (DataRowView)custListBindingSource.AddNew();
+            custListBindingSource.AddNew();
 
             e.Handled = true;
         }
