@@ -402,21 +402,21 @@ namespace MILELIA.subForm
         /// <summary>查找编辑器的数据源、显示列、值列和按钮（0 为下拉，1 为 button）</summary>
         private static void LookUp(object editorOrItem, BindingSource source, string display, string value, ButtonPredefines button)
         {
-            RepositoryItemLookUpEditBase p = editorOrItem as RepositoryItemLookUpEditBase ?? (editorOrItem as LookUpEditBase).Properties;
-            p.DataSource = source;
-            p.DisplayMember = display;
-            p.ValueMember = value;
-            p.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
+            RepositoryItemLookUpEditBase properties = editorOrItem as RepositoryItemLookUpEditBase ?? (editorOrItem as LookUpEditBase).Properties;
+            properties.DataSource = source;
+            properties.DisplayMember = display;
+            properties.ValueMember = value;
+            properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             if (button != ButtonPredefines.Combo)
-                p.Buttons.Add(new EditorButton(button));
+                properties.Buttons.Add(new EditorButton(button));
         }
 
         /// <summary>明细表格的一列，按加入的次序显示</summary>
         private GridColumn Col(string field, string caption, int width, RepositoryItem edit = null, UnboundColumnType unbound = UnboundColumnType.Bound)
         {
-            GridColumn c = new GridColumn { FieldName = field, Caption = caption, Width = width, ColumnEdit = edit, UnboundType = unbound, VisibleIndex = gridView1.Columns.Count };
-            gridView1.Columns.Add(c);
-            return c;
+            GridColumn column = new GridColumn { FieldName = field, Caption = caption, Width = width, ColumnEdit = edit, UnboundType = unbound, VisibleIndex = gridView1.Columns.Count };
+            gridView1.Columns.Add(column);
+            return column;
         }
 
         /// <summary>

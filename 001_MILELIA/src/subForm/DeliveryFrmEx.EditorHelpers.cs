@@ -28,80 +28,80 @@ namespace MILELIA.subForm
             ProductDataTable table = prod.Table as ProductDataTable;
             // The candidate is a detached row built from a copy of prod's values, so trying
             // out the new attribute value never changes prod itself.
-            ProductRow temp = table.NewProductRow();
+            ProductRow candidate = table.NewProductRow();
             object[] arr = new object[prod.ItemArray.Length];
             prod.ItemArray.CopyTo(arr, 0);
-            temp.ItemArray = arr;
+            candidate.ItemArray = arr;
             // Only the five identifying attributes are applied to the candidate. Any other
             // property name leaves the candidate identical to prod, which then matches itself
             // or an equal row.
             if (propertyName == "ProdPack")
                 if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                    temp.SetProdPackNull();
-                else temp.ProdPack = (Guid)propertyValue;
+                    candidate.SetProdPackNull();
+                else candidate.ProdPack = (Guid)propertyValue;
             else if (propertyName == "ProdUnit")
                 if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                    temp.SetProdUnitNull();
-                else temp.ProdUnit = (Guid)propertyValue;
+                    candidate.SetProdUnitNull();
+                else candidate.ProdUnit = (Guid)propertyValue;
             else if (propertyName == "ProdColor")
                 if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                    temp.SetProdColorNull();
-                else temp.ProdColor = (Guid)propertyValue;
+                    candidate.SetProdColorNull();
+                else candidate.ProdColor = (Guid)propertyValue;
             else if (propertyName == "ProdMaterials")
                 if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                    temp.SetProdMaterialsNull();
-                else temp.ProdMaterials = (Guid)propertyValue;
+                    candidate.SetProdMaterialsNull();
+                else candidate.ProdMaterials = (Guid)propertyValue;
             else if (propertyName == "ProdSpec")
                 if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                    temp.SetProdSpecNull();
-                else temp.ProdSpec = propertyValue.ToString();
+                    candidate.SetProdSpecNull();
+                else candidate.ProdSpec = propertyValue.ToString();
             // The ProdName clause always comes first, so filter is never empty when the later
             // clauses run. Their "filter != \"\"" else-branches never run from here.
             string filter = "";
             // Single quotes are doubled so that a name containing an apostrophe still parses
             // as a DataTable.Select string literal.
-            if (!temp.IsProdNameNull())
-                filter += "ProdName = '" + temp.ProdName.Replace("'", "''") + "'";
+            if (!candidate.IsProdNameNull())
+                filter += "ProdName = '" + candidate.ProdName.Replace("'", "''") + "'";
             else filter += "ProdName IS NULL";
-            if (!temp.IsProdSpecNull())
+            if (!candidate.IsProdSpecNull())
                 if (filter != "")
-                    filter += " AND ProdSpec = '" + temp.ProdSpec.Replace("'", "''") + "'";
+                    filter += " AND ProdSpec = '" + candidate.ProdSpec.Replace("'", "''") + "'";
                 else
-                    filter += " ProdSpec = '" + temp.ProdSpec.Replace("'", "''") + "'";
+                    filter += " ProdSpec = '" + candidate.ProdSpec.Replace("'", "''") + "'";
             else if (filter != "")
                 filter += " AND ProdSpec IS NULL";
             else filter += " ProdSpec IS NULL";
             // DataColumn expressions have no Guid literal, so the text form is converted back
             // with CONVERT(..., 'System.Guid') before comparing.
-            if (!temp.IsProdColorNull())
+            if (!candidate.IsProdColorNull())
                 if (filter != "")
-                    filter += " AND ProdColor = CONVERT('" + temp.ProdColor.ToString() + "' , 'System.Guid')";
+                    filter += " AND ProdColor = CONVERT('" + candidate.ProdColor.ToString() + "' , 'System.Guid')";
                 else
-                    filter += " ProdColor = CONVERT('" + temp.ProdColor.ToString() + "' , 'System.Guid')";
+                    filter += " ProdColor = CONVERT('" + candidate.ProdColor.ToString() + "' , 'System.Guid')";
             else if (filter != "")
                 filter += " AND ProdColor IS NULL";
             else filter += " ProdColor IS NULL";
-            if (!temp.IsProdPackNull())
+            if (!candidate.IsProdPackNull())
                 if (filter != "")
-                    filter += " AND ProdPack = CONVERT('" + temp.ProdPack.ToString() + "' , 'System.Guid')";
+                    filter += " AND ProdPack = CONVERT('" + candidate.ProdPack.ToString() + "' , 'System.Guid')";
                 else
-                    filter += " ProdPack = CONVERT('" + temp.ProdPack.ToString() + "' , 'System.Guid')";
+                    filter += " ProdPack = CONVERT('" + candidate.ProdPack.ToString() + "' , 'System.Guid')";
             else if (filter != "")
                 filter += " AND ProdPack IS NULL";
             else filter += " ProdPack IS NULL";
-            if (!temp.IsProdUnitNull())
+            if (!candidate.IsProdUnitNull())
                 if (filter != "")
-                    filter += " AND ProdUnit = CONVERT('" + temp.ProdUnit.ToString() + "' , 'System.Guid')";
+                    filter += " AND ProdUnit = CONVERT('" + candidate.ProdUnit.ToString() + "' , 'System.Guid')";
                 else
-                    filter += " ProdUnit = CONVERT('" + temp.ProdUnit.ToString() + "' , 'System.Guid')";
+                    filter += " ProdUnit = CONVERT('" + candidate.ProdUnit.ToString() + "' , 'System.Guid')";
             else if (filter != "")
                 filter += " AND ProdUnit IS NULL";
             else filter += " ProdUnit IS NULL";
-            if (!temp.IsProdMaterialsNull())
+            if (!candidate.IsProdMaterialsNull())
                 if (filter != "")
-                    filter += " AND ProdMaterials = CONVERT('" + temp.ProdMaterials.ToString() + "' , 'System.Guid')";
+                    filter += " AND ProdMaterials = CONVERT('" + candidate.ProdMaterials.ToString() + "' , 'System.Guid')";
                 else
-                    filter += " ProdMaterials = CONVERT('" + temp.ProdMaterials.ToString() + "' , 'System.Guid')";
+                    filter += " ProdMaterials = CONVERT('" + candidate.ProdMaterials.ToString() + "' , 'System.Guid')";
             else if (filter != "")
                 filter += " AND ProdMaterials IS NULL";
             else filter += " ProdMaterials IS NULL";
@@ -112,63 +112,63 @@ namespace MILELIA.subForm
             {
                 // Only the first match is used. If more than one row shares the same attribute
                 // set, which one gets the update depends on the table's row order.
-                ProductRow r = foundRows[0] as ProductRow;
+                ProductRow match = foundRows[0] as ProductRow;
                 // These fields do not identify a variant, so they are written onto the matched
                 // row itself and not onto the candidate.
                 if (propertyName == "Barcode")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetBarcodeNull();
-                    else r.Barcode = propertyValue.ToString();
+                        match.SetBarcodeNull();
+                    else match.Barcode = propertyValue.ToString();
                 else if (propertyName == "CustField1")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetCustField1Null();
-                    else r.CustField1 = propertyValue.ToString();
+                        match.SetCustField1Null();
+                    else match.CustField1 = propertyValue.ToString();
                 else if (propertyName == "CustField2")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetCustField2Null();
-                    else r.CustField2 = propertyValue.ToString();
+                        match.SetCustField2Null();
+                    else match.CustField2 = propertyValue.ToString();
                 else if (propertyName == "CustField3")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetCustField3Null();
-                    else r.CustField3 = propertyValue.ToString();
+                        match.SetCustField3Null();
+                    else match.CustField3 = propertyValue.ToString();
                 else if (propertyName == "CustField4")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetCustField4Null();
-                    else r.CustField4 = propertyValue.ToString();
+                        match.SetCustField4Null();
+                    else match.CustField4 = propertyValue.ToString();
                 else if (propertyName == "CustField5")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetCustField5Null();
-                    else r.CustField5 = propertyValue.ToString();
+                        match.SetCustField5Null();
+                    else match.CustField5 = propertyValue.ToString();
                 else if (propertyName == "CustField6")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetCustField6Null();
-                    else r.CustField6 = propertyValue.ToString();
+                        match.SetCustField6Null();
+                    else match.CustField6 = propertyValue.ToString();
                 else if (propertyName == "Note")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetNoteNull();
-                    else r.Note = propertyValue.ToString();
+                        match.SetNoteNull();
+                    else match.Note = propertyValue.ToString();
                 else if (propertyName == "ProdImgNO")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetProdImgNONull();
-                    else r.ProdImgNO = propertyValue.ToString();
+                        match.SetProdImgNONull();
+                    else match.ProdImgNO = propertyValue.ToString();
                 else if (propertyName == "ProdTypeID")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetProdTypeIDNull();
-                    else r.ProdTypeID = (Guid)propertyValue;
+                        match.SetProdTypeIDNull();
+                    else match.ProdTypeID = (Guid)propertyValue;
                 else if (propertyName == "ProdWareHouseID")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetProdWareHouseIDNull();
-                    else r.ProdWareHouseID = (Guid)propertyValue;
+                        match.SetProdWareHouseIDNull();
+                    else match.ProdWareHouseID = (Guid)propertyValue;
                 else if (propertyName == "ProdWeight")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetProdWeightNull();
+                        match.SetProdWeightNull();
                     else
                     {
                         // Text that cannot be parsed as a float is ignored here, and the
                         // existing ProdWeight stays as it was.
                         try
                         {
-                            r.ProdWeight = float.Parse(propertyValue.ToString());
+                            match.ProdWeight = float.Parse(propertyValue.ToString());
                         }
                         catch
                         {
@@ -176,9 +176,9 @@ namespace MILELIA.subForm
                     }
                 else if (propertyName == "SupplierID")
                     if (propertyValue == null || DBNull.Value.Equals(propertyValue))
-                        r.SetSupplierIDNull();
-                    else r.SupplierID = (Guid)propertyValue;
-                return r;
+                        match.SetSupplierIDNull();
+                    else match.SupplierID = (Guid)propertyValue;
+                return match;
             }
             return null;
         }
@@ -309,8 +309,7 @@ namespace MILELIA.subForm
             if (e.DesiredType != typeof(string)) return;
             if (e.Value != null && ! DBNull.Value.Equals(e.Value))
             {
-                string empName = BusinessLogicLayer.BllManager.EmpBLL.GetEmpNameByID((Guid)e.Value);
-                e.Value = empName;
+                e.Value = BusinessLogicLayer.BllManager.EmpBLL.GetEmpNameByID((Guid)e.Value);
             }
             else e.Value = "";
         }
@@ -435,12 +434,12 @@ namespace MILELIA.subForm
             GridView view = lookupEdit.Properties.View;
             FieldInfo fi = view.GetType().GetField("extraFilter", BindingFlags.Instance | BindingFlags.NonPublic);
             // With an empty field list, the Or group has no operands.
-            DevExpress.Data.Filtering.CriteriaOperator[] boarr = new BinaryOperator[filterFields.Count];
+            DevExpress.Data.Filtering.CriteriaOperator[] operands = new BinaryOperator[filterFields.Count];
             for (int i = 0; i < filterFields.Count; i++)
             {
-                boarr[i] = new BinaryOperator(filterFields[i], "%" + lookupEdit.AutoSearchText + "%", BinaryOperatorType.Like);
+                operands[i] = new BinaryOperator(filterFields[i], "%" + lookupEdit.AutoSearchText + "%", BinaryOperatorType.Like);
             }
-            string filter = new GroupOperator(GroupOperatorType.Or, boarr).ToString();
+            string filter = new GroupOperator(GroupOperatorType.Or, operands).ToString();
             fi.SetValue(view, filter);
             MethodInfo mi = view.GetType().GetMethod("ApplyColumnsFilterEx", BindingFlags.NonPublic | BindingFlags.Instance);
             mi.Invoke(view, null);

@@ -767,8 +767,7 @@ namespace MILELIA.subForm
                     MethodInfo prodMethodInfo = typeof(ProductRow).GetMethod("Is" + fieldName + "Null");
                     if (prodMethodInfo != null)
                     {
-                        bool isNull = (bool)prodMethodInfo.Invoke(prodRow, null);
-                        if (isNull)
+                        if ((bool)prodMethodInfo.Invoke(prodRow, null))
                             return System.DBNull.Value;
                     }
                     if (prodProperty != null)
