@@ -82,7 +82,7 @@ namespace MILELIA.subForm
             }
 
             DeliveryDetailDataTable detailTable = delDetailBindingSource.DataSource == null ? null : (delDetailBindingSource.DataSource as DeliveryDetailDataTable);
-            DataTable prodTable = prodBindingSource.DataSource as ProductDataTable;
+            ProductDataTable prodTable = prodBindingSource.DataSource as ProductDataTable;
             // The summaries are refreshed before the discount total is read from the view.
             this.gridView1.UpdateSummary();
             // The discount comes from the grid's visible rows, while cost and amount come from the
@@ -113,7 +113,7 @@ namespace MILELIA.subForm
                         Guid prodID = deliRow.ProdID;
                         // This assumes every live detail row has a matching product in prodTable.
                         // If none is found, originProdRow is null.
-                        ProductRow originProdRow = (prodTable as ProductDataTable).FindByProdID(prodID);
+                        ProductRow originProdRow = prodTable.FindByProdID(prodID);
                       
                         // Only products added in this session take their price from the note.
                         // Products that already exist keep their own RetailPrice.
@@ -131,14 +131,6 @@ namespace MILELIA.subForm
                             }
                             originProdRow.EndEdit();
                         }
-                }
-            }
-
-            if (prodTable != null && prodTable.Rows.Count > 0)
-            {
-                if (prodTable.GetChanges() != null)
-                {
-                    DataRow prodRow = prodTable.GetChanges().Rows[0];
                 }
             }
 
@@ -211,14 +203,14 @@ namespace MILELIA.subForm
             decimal amount = 0;
             for (int i = 0; i < this.gridView1.RowCount; i++)
             {
-                object o = this.gridView1.GetRowCellValue(i, this.colDiscountAmountEx);
+                object discount = this.gridView1.GetRowCellValue(i, this.colDiscountAmountEx);
 
-                if (o == null || System.DBNull.Value.Equals(o))
+                if (discount == null || System.DBNull.Value.Equals(discount))
                 {
                     continue;
                 }
 
-                amount = amount + (decimal)o;
+                amount = amount + (decimal)discount;
             }
 
             return amount;
@@ -650,8 +642,8 @@ namespace MILELIA.subForm
         /// </summary>
         private void gridView1_FocusedColumnChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventArgs e)
         {
-            object o = gridView1.GetFocusedRowCellValue(e.FocusedColumn);
-            if (o == null || System.DBNull.Value.Equals(o))
+            object cellValue = gridView1.GetFocusedRowCellValue(e.FocusedColumn);
+            if (cellValue == null || System.DBNull.Value.Equals(cellValue))
             {
                 gridView1.ShowEditorByMouse();
             }
@@ -721,10 +713,9 @@ namespace MILELIA.subForm
         /// </summary>
         private void gridControl1_ProcessGridKey(object sender, KeyEventArgs e)
         {
-            // Keys.F1 through Keys.F12 have the values 112 through 123, so this range holds only
-            // the unmodified function keys. A key with Shift, Ctrl or Alt held falls outside it
-            // and passes through to the grid.
-            if ((int)e.KeyData >= 112 && (int)e.KeyData <= 123)
+            // The range Keys.F1 through Keys.F12 holds only the unmodified function keys. A key
+            // with Shift, Ctrl or Alt held falls outside it and passes through to the grid.
+            if (e.KeyData >= Keys.F1 && e.KeyData <= Keys.F12)
             {
                 if (e.KeyData == Keys.F1)
                 {

@@ -138,9 +138,8 @@ namespace MILELIA.subForm
             colCost.OptionsColumn.ReadOnly = !config.EnableModifyCost;
 
             this.Text = "管理" + SoftEnvironment.DelBillCaption;
-            // delType is compared with 0 here and with DeliveryType.Return below, so the title
-            // treats the zero value as a delivery note and every other value as a return note.
-            labTitle.Text = delType == 0 ? SoftEnvironment.DelBillCaption : SoftEnvironment.ReturnBillCaption;
+            // The title treats Delivery as a delivery note and every other value as a return note.
+            labTitle.Text = delType == DeliveryType.Delivery ? SoftEnvironment.DelBillCaption : SoftEnvironment.ReturnBillCaption;
             // For return notes the header fields for car number, delivery method, payment method,
             // order bill number and date are hidden even when the configuration enables them. This
             // runs after the configuration visibility lines, so the order matters: moving it
@@ -463,13 +462,13 @@ namespace MILELIA.subForm
         /// <summary>
         /// 检测工具栏某一项是否可用，可用则运行委托
         /// </summary>
-        /// <param name="c"></param>
+        /// <param name="item"></param>
         /// <param name="handler"></param>
-        private void InvokeHandler(ToolStripItem c, ShortCutDelegate handler)
+        private void InvokeHandler(ToolStripItem item, ShortCutDelegate handler)
         {
             // A disabled toolbar item means the action is not allowed in the current state, so the
             // key is consumed and nothing runs.
-            if (c.Enabled)
+            if (item.Enabled)
             {
                 handler();
             }
