@@ -234,8 +234,8 @@ namespace MILELIA.Common
                         sb.Append(char.ToUpperInvariant(c));
                     continue;
                 }
-                byte[] b = gb2312.GetBytes(c.ToString());
-                int code = b.Length == 2 ? b[0] * 256 + b[1] : 0;
+                byte[] bytes = gb2312.GetBytes(c.ToString());
+                int code = bytes.Length == 2 ? bytes[0] * 256 + bytes[1] : 0;
                 for (int i = 0; i < pinyinLetters.Length; i++)
                     if (code >= pinyinStarts[i] && code < pinyinStarts[i + 1])
                         sb.Append(pinyinLetters[i]);
