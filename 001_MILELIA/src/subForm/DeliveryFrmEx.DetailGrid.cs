@@ -669,10 +669,10 @@ namespace MILELIA.subForm
 
         private void gridView1_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key code 40 is the Down arrow. Pressing it on the last visible row adds a new row,
+            // Pressing the Down arrow on the last visible row adds a new row,
             // but only while the note is being added or edited. Focus then moves to the first
             // visible column.
-            if (e.KeyValue == 40)
+            if (e.KeyCode == Keys.Down)
             {
                 int visibleIndex = this.gridView1.GetVisibleIndex(this.gridView1.FocusedRowHandle);
                 int nextVisibleRow = this.gridView1.GetNextVisibleRow(visibleIndex);

@@ -762,8 +762,8 @@ namespace MILELIA.subForm
 
         private void custLookUpEditor_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key code 13 is Enter. It moves focus forward in place of Tab.
-            if (e.KeyValue == 13)
+            // Enter moves focus forward in place of Tab.
+            if (e.KeyCode == Keys.Enter)
             {
                 splitContainer1.Panel1.SelectNextControl(sender as Control, true, true, true, true);
             }
@@ -771,7 +771,7 @@ namespace MILELIA.subForm
 
         private void custLookUpEditor_KeyDown_1(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 if (sender is LookUpEditBase)
                 {
