@@ -1,4 +1,4 @@
-// 代替 Visual Studio 生成的 DataCollect.Designer.cs（业务数据库的强类型数据集），只含代码用到的部分。
+// DataCollect（业务数据库的强类型数据集）的各表与行类，以及三个数据集共用的 TypedData。
 using System;
 using System.Data;
 

@@ -1,4 +1,4 @@
-// 代替 Visual Studio 生成的 SysConfig.Designer.cs（系统设置数据库的强类型数据集），只含代码用到的部分。
+// SysConfig（系统设置数据库的强类型数据集）的各表与行类。
 using System;
 using System.Data;
 

@@ -1,4 +1,4 @@
-// 代替设计器生成的 Business.Properties.Settings（app.config 里的两个连接字符串），只保留代码用到的部分。
+// Business.Properties.Settings：两个数据库的连接字符串。
 namespace Business.Properties
 {
     /// <summary>

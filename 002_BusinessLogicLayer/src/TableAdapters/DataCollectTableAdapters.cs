@@ -1,4 +1,4 @@
-// 代替数据集设计器为 DataCollect（业务数据库）生成的 TableAdapter，以及事务辅助类 TransBase。
+// DataCollect（业务数据库）各表的 TableAdapter，以及事务辅助类 TransBase。
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -177,7 +177,7 @@ namespace Business.DataCollectTableAdapters
     }
 
     /// <summary>
-    /// 数据集的适配器管理器（保留类型，未使用其成员）
+    /// 数据集的适配器管理器（没有成员）
     /// </summary>
     public class TableAdapterManager
     {

@@ -1,4 +1,4 @@
-// 代替数据集设计器为 DelReport（送货单打印数据）生成的 TableAdapter。
+// DelReport（送货单打印数据）各表的 TableAdapter。
 using static DataEntity.DelReport;
 
 namespace Business.DelReportTableAdapters

@@ -1,4 +1,4 @@
-// 代替 Access 库里为只读表（SimpleProduct、MergeDelDetail、MergeDelivery、MergeDetail）保存的联接查询。
+// 只读表（SimpleProduct、MergeDelDetail、MergeDelivery、MergeDetail）的联接查询。
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;

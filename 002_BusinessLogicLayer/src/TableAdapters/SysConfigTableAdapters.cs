@@ -1,4 +1,4 @@
-// 代替数据集设计器为 SysConfig（系统配置数据库）生成的 TableAdapter。
+// SysConfig（系统配置数据库）各表的 TableAdapter。
 using static DataEntity.SysConfig;
 
 namespace Business.SysConfigTableAdapters

@@ -1,4 +1,4 @@
-// 代替数据集设计器生成的各个 TableAdapter 的公共部分：查询、填充和按行状态保存。
+// 各个 TableAdapter 的公共部分：查询、填充和按行状态保存。
 using System;
 using System.Data;
 using System.Data.OleDb;
