@@ -1,4 +1,4 @@
-// 代替 VS 设计器生成的 Resources.Designer.cs：程序读取的图标和图片（空白占位图）。
+// MILELIA.Properties.Resources：程序读取的图标和图片（空白占位图）。
 namespace MILELIA.Properties
 {
     using System.Drawing;

@@ -1,4 +1,4 @@
-// 代替 VS 设计器生成的 Settings.Designer.cs：程序读取的应用程序设置（13 个设置，另有帮助菜单的 4 个网址）。
+// MILELIA.Properties.Settings：程序读取的应用程序设置（13 个设置，另有帮助菜单的 4 个网址）。
 namespace MILELIA.Properties
 {
     using System.Configuration;
